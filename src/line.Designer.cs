@@ -1,0 +1,29 @@
+namespace AudioMatrisSoftware
+{
+    partial class line
+    {
+                private System.ComponentModel.IContainer components = null;
+
+                protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+                private void InitializeComponent()
+        {
+            this.SuspendLayout();
+                        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(284, 262);
+            this.Name = "line";
+            this.Text = "line";
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.picCanvas_Paint);
+            this.ResumeLayout(false);
+
+        }
+    }
+}
