@@ -48,7 +48,7 @@ namespace AudioMatrisSoftware.utils
             if (param_dec > 0)
                 result = (long)(param_dec * (8388606 * 2));
             else
-                result = (long)(4294967296 + param_dec * (8388606 * 2));
+                result = (long)(4294967296d + param_dec * (8388606 * 2));
 
             result &= 0xffffffff;
 
