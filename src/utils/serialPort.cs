@@ -22,7 +22,9 @@ namespace AudioMatrisSoftware.utils
         {
             int bytesRecvd = ComPort.BytesToRead;
             byte[] tempBuff = new byte[bytesRecvd];
-            ComPort.Read(tempBuff, 0, bytesRecvd);
+            // Mono's Read waits for data even when asked for no bytes, so nothing is read then.
+            if (bytesRecvd > 0)
+                ComPort.Read(tempBuff, 0, bytesRecvd);
             return tempBuff;
         }
 
