@@ -1,4 +1,3 @@
-using AudioMatrisSoftware.Classes;
 using System;
 using System.Windows.Forms;
 

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
 using AudioMatrisSoftware.utils;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Resources;
-using AudioMatrisSoftware.resources;
 using AudioMatrisSoftware.dto;
 using AudioMatrisSoftware.adaptor;
 namespace AudioMatrisSoftware

@@ -13,7 +13,6 @@ using MetroFramework.Forms;
 using AudioMatrisSoftware.adaptor;
 using AudioMatrisSoftware.dto;
 using AudioMatrisSoftware.utils;
-using ManagedWifi;
 using AudioMatrisSoftware.adapter;
 
 

@@ -143,7 +143,7 @@ def main():
     def stop(*_):
         if os.path.islink(args.port):
             os.remove(args.port)
-        sys.exit(0)
+        os._exit(0)
 
     signal.signal(signal.SIGTERM, stop)
     signal.signal(signal.SIGINT, stop)

@@ -1,6 +1,6 @@
 namespace AudioMatrisSoftware
 {
-    partial class Limiter
+    partial class NewLimiter
     {
                 private System.ComponentModel.IContainer components = null;
 

@@ -6,7 +6,7 @@ using AudioMatrisSoftware.utils;
 
 namespace AudioMatrisSoftware
 {
-    public partial class Limiter : Form
+    public partial class NewLimiter : Form
     {
         int inputNum;
         string[] registernames = new string[6];
@@ -15,7 +15,7 @@ namespace AudioMatrisSoftware
         /// write nor save then.
         /// </summary>
         int load_entrance = 0;
-        public Limiter(int inputNumber)
+        public NewLimiter(int inputNumber)
         {
             InitializeComponent();
             inputNum = inputNumber;
