@@ -329,6 +329,48 @@ namespace AudioMatrisSoftware
 
 
         }
+
+        /// <summary>
+        /// Enter clamps boost to -10..30 and stores it on the slider in half steps. Up and Down
+        /// move by 0.5. timer1's polling sends the band.
+        /// </summary>
+        private void tbBoost1_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyCode == Keys.Enter)
+                {
+                    if (tbBoost1.Text == "" || Convert.ToDouble(tbBoost1.Text) < -10)
+                    {
+                        tbBoost1.Text = "-10";
+                    }
+                    if (Convert.ToDouble(tbBoost1.Text) > 30)
+                    {
+                        tbBoost1.Text = "30";
+                    }
+                    trbBoost1.Value = (int)(Convert.ToDouble(tbBoost1.Text) * 2);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+                return;
+            }
+
+            if (e.KeyCode == Keys.Up)
+            {
+                trbBoost1.Value = trbBoost1.Value + 1;
+                float a = trbBoost1.Value;
+                tbBoost1.Text = (a / 2).ToString();
+            }
+
+            if (e.KeyCode == Keys.Down)
+            {
+                trbBoost1.Value = trbBoost1.Value - 1;
+                float a = trbBoost1.Value;
+                tbBoost1.Text = (a / 2).ToString();
+            }
+        }
         /// <summary>
         /// The gain slider holds whole units and is shown as-is.
         /// </summary>
@@ -441,6 +483,43 @@ namespace AudioMatrisSoftware
         private void knob11_Click(object sender, EventArgs e)
         {
 
+        }
+
+        // Designer hooks with no work of their own: timer1's polling sends every change.
+        private void trbFrequency1_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void groupBox6_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void groupBoxEqualizer_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void tbBoost1_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tbBoost2_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tbBoost3_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tbBoost4_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tbBoost5_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tbBoost6_TextChanged(object sender, EventArgs e)
+        {
         }
         //2.filter
 

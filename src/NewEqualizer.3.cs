@@ -1203,6 +1203,37 @@ namespace AudioMatrisSoftware
             equalizerEnableDisable(yollarimiz, equalizer_enable_disable);
         }
 
+        /// <summary>
+        /// Writes the same on/off value to both mux registers of the channel.
+        /// </summary>
+        private void equalizerEnableDisable(string[] registernames, int equalizer_enable_disable)
+        {
+            new utils.crossOverFunc().crossoverEnableDisable(registernames, equalizer_enable_disable);
+        }
+
+        /// <summary>
+        /// The EQ on/off switch. Off greys the equalizer out. Outside loading the state is sent
+        /// and stored in band 7's row, the one NewEqualizer_Load reads it back from last.
+        /// </summary>
+        private void cbEqualizerEnableDisable_CheckedChanged(object sender, EventArgs e)
+        {
+            int enable_disable = cbEqualizerEnableDisable.Checked ? 1 : 0;
+            groupBoxEqualizer.Enabled = enable_disable == 1;
+            if (load_entrance == 0)
+            {
+                EQ_enable_disable(enable_disable);
+
+                adaptor.equalizerAdap eqAdap = new adaptor.equalizerAdap();
+                dto.equalizerDto eqDto = eqAdap.getData(inputNum, input_or_output, 7);
+                eqDto.outNum = inputNum;
+                eqDto.left_right = input_or_output;
+                eqDto.filterNum = 7;
+                eqDto.frequency = trbFrequency7.Value.ToString();
+                eqDto.enable_disable = enable_disable;
+                eqAdap.saveData(eqDto);
+            }
+        }
+
     }
 
 }

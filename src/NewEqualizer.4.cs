@@ -204,6 +204,110 @@ namespace AudioMatrisSoftware
 			}
 		}
 		/// <summary>
+		/// Draws segment i, from Pt1[i] to Pt2[i], in the colour of its band.
+		/// </summary>
+		private void picCanvas_DrawSegments(int i, PaintEventArgs e)
+		{
+			Color[] colours = { Color.Yellow, Color.DarkOrange, Color.Lime, Color.Turquoise, Color.DodgerBlue, Color.Magenta, Color.OrangeRed };
+			if (i < 0 || i >= Pt1.Count || i >= Pt2.Count)
+				return;
+			using (Pen pen = new Pen(i / 2 < colours.Length ? colours[i / 2] : Color.White, 2))
+				e.Graphics.DrawLine(pen, Pt1[i], Pt2[i]);
+		}
+
+		/// <summary>
+		/// The segment with a handle (or, when handle is false, a line) within object_radius of
+		/// pt, or -1.
+		/// </summary>
+		private int picCanvas_FindSegment(Point pt, bool handle)
+		{
+			for (int i = 0; i < Pt1.Count && i < Pt2.Count; i++)
+			{
+				if (handle ? DistanceSquared(pt, Pt1[i]) < over_dist_squared || DistanceSquared(pt, Pt2[i]) < over_dist_squared
+					: SegmentDistanceSquared(pt, Pt1[i], Pt2[i]) < over_dist_squared)
+					return i;
+			}
+			return -1;
+		}
+
+		private static int DistanceSquared(Point a, Point b)
+		{
+			return (a.X - b.X) * (a.X - b.X) + (a.Y - b.Y) * (a.Y - b.Y);
+		}
+
+		private static double SegmentDistanceSquared(Point pt, Point p1, Point p2)
+		{
+			double dx = p2.X - p1.X, dy = p2.Y - p1.Y;
+			double t = (dx == 0 && dy == 0) ? 0 : ((pt.X - p1.X) * dx + (pt.Y - p1.Y) * dy) / (dx * dx + dy * dy);
+			t = System.Math.Max(0, System.Math.Min(1, t));
+			double ex = p1.X + t * dx - pt.X, ey = p1.Y + t * dy - pt.Y;
+			return ex * ex + ey * ey;
+		}
+
+		/// <summary>
+		/// Pressing on a band's handle or segment picks the band for dragging. The offset keeps
+		/// the band's centre (the point its two segments share) where it was relative to the mouse.
+		/// </summary>
+		private void picCanvas_MouseDown(object sender, MouseEventArgs e)
+		{
+			int segment = picCanvas_FindSegment(e.Location, true);
+			MovingStartEndPoint = segment >= 0;
+			if (segment < 0)
+				segment = picCanvas_FindSegment(e.Location, false);
+			if (segment < 0)
+				return;
+			MovingSegment_Old = MovingSegment;
+			MovingSegment = segment;
+			Point centre = Pt2[segment - segment % 2];
+			OffsetX = centre.X - e.X;
+			OffsetY = centre.Y - e.Y;
+			picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
+			picCanvas.MouseMove += picCanvas_MouseMove_Drawing;
+			picCanvas.MouseUp += picCanvas_MouseUp_Drawing;
+		}
+
+		/// <summary>
+		/// Dragging moves the picked band: its frequency and boost sliders follow the graph's
+		/// scales, and timer1's polling sends the band.
+		/// </summary>
+		private void picCanvas_MouseMove_Drawing(object sender, MouseEventArgs e)
+		{
+			MediaSlider.MediaSlider[] frequency = { trbFrequency1, trbFrequency2, trbFrequency3, trbFrequency4, trbFrequency5, trbFrequency6, trbFrequency7 };
+			MediaSlider.MediaSlider[] boost = { trbBoost1, trbBoost2, trbBoost3, trbBoost4, trbBoost5, trbBoost6, trbBoost7 };
+			int band = MovingSegment / 2;
+			int x = e.X + OffsetX;
+			int y = e.Y + OffsetY;
+			// x = f * 0.3 below 1000 Hz and f * 0.0131 + 300 from 1000 Hz up; y = 150 - (boost + 20) * 3.
+			frequency[band].Value = x < 300 ? (int)(x / 0.3) : System.Math.Max(1000, (int)((x - 300) / 0.0131));
+			boost[band].Value = (150 - y) / 3 - 20;
+			drawingGraph(band + 1);
+		}
+
+		/// <summary>
+		/// Releasing the mouse ends the drag.
+		/// </summary>
+		private void picCanvas_MouseUp_Drawing(object sender, MouseEventArgs e)
+		{
+			picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+			picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
+			picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
+			picCanvas.Refresh();
+		}
+
+		/// <summary>
+		/// Shows over what the mouse stands: a handle, a segment, or nothing.
+		/// </summary>
+		private void picCanvas_MouseMove_NotDown(object sender, MouseEventArgs e)
+		{
+			if (picCanvas_FindSegment(e.Location, true) >= 0)
+				picCanvas.Cursor = Cursors.SizeAll;
+			else if (picCanvas_FindSegment(e.Location, false) >= 0)
+				picCanvas.Cursor = Cursors.Hand;
+			else
+				picCanvas.Cursor = Cursors.Default;
+		}
+
+		/// <summary>
 		/// Builds the two segments of band i from its frequency, width and gain sliders and appends
 		/// them to Pt1 and Pt2. Values of i outside 1..7 add nothing.
 		/// </summary>

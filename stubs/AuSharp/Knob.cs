@@ -1,5 +1,6 @@
 // Stand-in for the AuSharp.Knob control, which no registry serves: a value control with Minimum,
 // Maximum and Value that a user moves, raising ValueChanged.
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace AuSharp
@@ -8,6 +9,10 @@ namespace AuSharp
 
     public class Knob : TrackBar
     {
-        public KnobStyle KnobStyle { get; set; }
+        public KnobStyle KnobBorderStyle { get; set; }
+        public Color KnobColor { get; set; }
+        public Color MarkerColor { get; set; }
+        public Color TickColor { get; set; }
+        public int MaxAngle { get; set; }
     }
 }

@@ -18,6 +18,13 @@ namespace MediaSlider
 
         public event ScrollDelegate Scrolled;
 
+        /// <summary>A value outside Minimum..Maximum moves the slider to the nearer end.</summary>
+        public new int Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
+
         public bool Animated { get; set; }
         public float AnimationSize { get; set; }
         public AnimateSpeed AnimationSpeed { get; set; }

@@ -49,6 +49,9 @@ namespace MetroFramework.Controls
 
     public class MetroLabel : Label
     {
+        public bool UseCustomBackColor { get; set; }
+        public bool UseCustomForeColor { get; set; }
+        public bool UseStyleColors { get; set; }
         public MetroColorStyle Style { get; set; }
         public MetroThemeStyle Theme { get; set; }
     }
@@ -85,7 +88,6 @@ namespace MetroFramework.Controls
 
     public class MetroProgressBar : ProgressBar
     {
-        public MetroColorStyle Style { get; set; }
         public MetroThemeStyle Theme { get; set; }
     }
 
