@@ -43,8 +43,8 @@ namespace AudioMatrisSoftware
             string Gain = tbGain7.Text;
             string Q = tbQfact7.Text;
             string boost = tbBoost7.Text;
-            // The bypass check box is sent as 1 when checked and 0 otherwise.
-            int b = cbBypass_7.Checked ? 1 : 0;
+            // The toggle being on means the band is active, so Checked sends bypass 0.
+            int b = cbBypass_7.Checked ? 0 : 1;
 
             // The device is only written while load_entrance is 0. When it is nonzero, changing
             // the combo updates nothing on the device.

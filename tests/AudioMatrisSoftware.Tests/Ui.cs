@@ -71,6 +71,22 @@ namespace AudioMatrisSoftware.Tests
             }
         }
 
+        /// <summary>Pumps the UI for ms milliseconds, so that its timers tick.</summary>
+        public static void Pump(int ms)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static void Mouse(Control control, string onEvent, int x, int y)
+        {
+            Raise(control, onEvent, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
