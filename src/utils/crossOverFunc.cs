@@ -17,6 +17,7 @@ namespace AudioMatrisSoftware.utils
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
             adau1452_registerAddressDto registerAddress = new adau1452_registerAddressDto();
+            util utils = new util();
 
             registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
@@ -24,12 +25,14 @@ namespace AudioMatrisSoftware.utils
             // Values are linear in the frequency. For highCornerFreq = 1000, entries 0 and 2 get
             // -16766243 + 728000 = -16038243, and entries 1 and 3 get its negation, 16038243.
             outDto.data = -16766243 + highCornerFreq * 728;
+            utils.AudioMatris_DbSet(outDto);
 
 
             registerAddress = registerAdap.getAddress(registernames[1]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = -(-16766243 + highCornerFreq * 728);
+            utils.AudioMatris_DbSet(outDto);
 
 
 
@@ -37,12 +40,14 @@ namespace AudioMatrisSoftware.utils
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = -16766243 + highCornerFreq * 728;
+            utils.AudioMatris_DbSet(outDto);
 
 
             registerAddress = registerAdap.getAddress(registernames[3]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = -(-16766243 + highCornerFreq * 728);
+            utils.AudioMatris_DbSet(outDto);
 
             registerAddress = registerAdap.getAddress(registernames[4]);
             outDto.address = registerAddress.address;
@@ -50,6 +55,7 @@ namespace AudioMatrisSoftware.utils
             // For 1000 this gives 16755269 - 1456000 = 15299269. The int arithmetic is unchecked,
             // so frequencies above about 1.47 million wrap around.
             outDto.data = 16755269 - highCornerFreq * 1456;
+            utils.AudioMatris_DbSet(outDto);
 
             registerAddress = registerAdap.getAddress(registernames[5]);
             outDto.address = registerAddress.address;
@@ -57,8 +63,6 @@ namespace AudioMatrisSoftware.utils
             // The offset of 10 keeps this value exactly 14560 above entry 4's. For 1000 it is
             // 15313829.
             outDto.data = 16755269 - (highCornerFreq - 10) * 1456;
-
-            util utils = new util();
             if (utils.AudioMatris_DbSet(outDto) < 0)
             {
                 MessageBox.Show("Tekrar Deneyiniz!");
@@ -70,6 +74,7 @@ namespace AudioMatrisSoftware.utils
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
             adau1452_registerAddressDto registerAddress = new adau1452_registerAddressDto();
+            util utils = new util();
 
             registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
@@ -77,12 +82,14 @@ namespace AudioMatrisSoftware.utils
             // For lowCornerFreq = 100, entries 0 to 3 get 72800, with no constant offset, and
             // entries 4 and 5 get 16775529 - 145600 = 16629929.
             outDto.data = lowCornerFreq * 728;
+            utils.AudioMatris_DbSet(outDto);
 
 
             registerAddress = registerAdap.getAddress(registernames[1]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = lowCornerFreq * 728;
+            utils.AudioMatris_DbSet(outDto);
 
 
 
@@ -90,25 +97,26 @@ namespace AudioMatrisSoftware.utils
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = lowCornerFreq * 728;
+            utils.AudioMatris_DbSet(outDto);
 
 
             registerAddress = registerAdap.getAddress(registernames[3]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = lowCornerFreq * 728;
+            utils.AudioMatris_DbSet(outDto);
 
             registerAddress = registerAdap.getAddress(registernames[4]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = 16775529 - lowCornerFreq * 1456;
+            utils.AudioMatris_DbSet(outDto);
 
             registerAddress = registerAdap.getAddress(registernames[5]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = 16775529 - lowCornerFreq * 1456;
 
-
-            util utils = new util();
             if (utils.AudioMatris_DbSet(outDto) < 0)
             {
                 MessageBox.Show("Tekrar Deneyiniz!");
