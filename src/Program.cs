@@ -14,9 +14,9 @@ namespace AudioMatrisSoftware
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            mainForm mainForm = new mainForm();
-            // Run returns, and the process ends, when this main form is closed.
-            Application.Run(mainForm);
+            // The start form finds the device's port and opens mainForm, whose FormClosed ends
+            // the program.
+            Application.Run(new AudioMatrisEntrance());
         }
     }
 }

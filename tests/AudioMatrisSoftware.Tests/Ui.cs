@@ -29,6 +29,9 @@ namespace AudioMatrisSoftware.Tests
                 {
                     var made = new Control();
                     made.CreateControl();
+                    var answerer = new System.Windows.Forms.Timer { Interval = 100 };
+                    answerer.Tick += Answer;
+                    answerer.Start();
                     host = made;
                     ready.Set();
                     Application.Run();
@@ -38,6 +41,46 @@ namespace AudioMatrisSoftware.Tests
                 thread.Start();
                 ready.WaitOne();
                 return host;
+            }
+        }
+
+        /// <summary>The texts of the message boxes the program showed; each is closed as a user would.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>The file that the next open-file dialog picks.</summary>
+        public static string FileToOpen;
+
+        static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in Descendants(child))
+                    yield return grandchild;
+            }
+        }
+
+        /// <summary>
+        /// Answers the modal dialogs that the program opens: a message box is read and closed, and
+        /// an open-file dialog gets FileToOpen typed in and Open pressed.
+        /// </summary>
+        static void Answer(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
+                {
+                    lock (Messages)
+                        Messages.Add((string)text.GetValue(form));
+                    form.Close();
+                }
+                else if (form.GetType().Name == "DialogForm" && FileToOpen != null)
+                {
+                    Descendants(form).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = FileToOpen;
+                    FileToOpen = null;
+                    Descendants(form).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                }
             }
         }
 
@@ -96,6 +139,12 @@ namespace AudioMatrisSoftware.Tests
         public static void Raise(Control control, string onEvent, EventArgs e)
         {
             control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Clicks a button, on whichever tab it stands.</summary>
+        public static void Click(Control button)
+        {
+            Raise(button, "OnClick", EventArgs.Empty);
         }
 
         public static void Key(Control control, Keys key)
