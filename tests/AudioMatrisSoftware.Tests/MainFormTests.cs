@@ -11,15 +11,8 @@ namespace AudioMatrisSoftware.Tests
     /// The start form and the main window's jobs. A main window is disposed rather than closed:
     /// closing it ends the program (Application.Exit), and with it the tests' UI thread.
     /// </summary>
-    public class MainFormTests
+    public class MainFormTests : WindowTest
     {
-        public MainFormTests()
-        {
-            TestDb.Fresh();
-            DeviceLog.Clear();
-            lock (Ui.Messages)
-                Ui.Messages.Clear();
-        }
 
         [Fact]
         public void The_start_form_finds_the_device_keeps_its_port_and_opens_the_main_window()
@@ -37,6 +30,29 @@ namespace AudioMatrisSoftware.Tests
                 entrance.Dispose();
             });
             Assert.Equal("S", DeviceLog.Lines()[0]);
+        }
+
+        [Fact]
+        public void With_no_device_answering_the_start_form_says_so_and_closes()
+        {
+            new utils.serialPort().deviceClose();
+            File.Move(DeviceLog.Port, "/dev/hidden-device");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var entrance = new AudioMatrisEntrance();
+                    entrance.Show();
+                    Ui.Until(() => entrance.IsDisposed);
+                    Assert.True(entrance.IsDisposed);
+                    Assert.Empty(Application.OpenForms.OfType<mainForm>());
+                });
+            }
+            finally
+            {
+                File.Move("/dev/hidden-device", DeviceLog.Port);
+            }
+            Assert.Equal(new[] { "Bağlantınızı kontrol ediniz." }, TakeMessages());
         }
 
         [Fact]
@@ -118,7 +134,7 @@ namespace AudioMatrisSoftware.Tests
             Assert.Equal(new[] { "HWGainADAU145XAlg1.target", "monomuxSigma300ns7.index" }, names.Select(n => n.name));
             Assert.Equal(1234, new adau1452_registerAdressAdap().getAddress("monomuxSigma300ns7.index").address);
             Assert.Empty(new adau1452_registersAdap().getRegisters());
-            Assert.Contains("Yeni adresler veri tabanına eklendi.", Ui.Messages);
+            Assert.Equal(new[] { "Yeni adresler veri tabanına eklendi." }, TakeMessages());
         }
 
         [Fact]
@@ -196,7 +212,7 @@ namespace AudioMatrisSoftware.Tests
                 window.Dispose();
             });
 
-            Assert.Equal(new[] { "İlk Ayarlar Başarıyla Yüklendi" }, Ui.Messages);
+            Assert.Equal(new[] { "İlk Ayarlar Başarıyla Yüklendi" }, TakeMessages());
             string[] commands = DeviceLog.Lines().Where(l => l.StartsWith("AT ")).Distinct().ToArray();
             Assert.Equal(new[] { "AT CWLAP", "AT CWJAP=\"Ofis\",\"pa\\\"ss\\,word\"", "AT CIPSTA?", "AT CWJAP?", "AT CWQAP", "AT CWMODE=3", "AT CIPMUX=1" }, commands);
         }

@@ -8,15 +8,10 @@ using Xunit;
 namespace AudioMatrisSoftware.Tests
 {
     /// <summary>The crossover window of line-out index 2: registers CrossoverS3005 (high-pass) and CrossoverS3006 (low-pass).</summary>
-    public class NewCrossoverTests
+    public class NewCrossoverTests : WindowTest
     {
         static readonly string[] Coefficients = { "B0_L", "B1_L", "B0_R", "B1_R", "A1_L", "A1_R" };
 
-        public NewCrossoverTests()
-        {
-            TestDb.Fresh();
-            DeviceLog.Clear();
-        }
 
         [Fact]
         public void A_corner_frequency_reaches_all_six_registers_and_is_stored()

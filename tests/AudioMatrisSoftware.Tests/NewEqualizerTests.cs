@@ -14,15 +14,10 @@ namespace AudioMatrisSoftware.Tests
     /// (EQS300Multi{2i+2}), with every band stored beforehand: band b at 200 * b Hz, Q 10 (band
     /// 1's slider stops at Q 1), boost 2 dB, and the equalizer on.
     /// </summary>
-    public class NewEqualizerTests
+    public class NewEqualizerTests : WindowTest
     {
         static readonly string[] Coefficients = { "B2", "B1", "B0", "A2", "A1" };
 
-        public NewEqualizerTests()
-        {
-            TestDb.Fresh();
-            DeviceLog.Clear();
-        }
 
         static void Store(int index, int inOrOut)
         {

@@ -49,9 +49,10 @@ namespace AudioMatrisSoftware.Tests
         public void DbSet_stores_the_register_and_sends_its_frame_most_significant_byte_first()
         {
             new util().AudioMatris_DbSet(new adau1452_registersDto { address = 0x1234, length = 4, data = -16038243 });
-            new util().AudioMatris_DbSet(new adau1452_registersDto { address = 0x0102, length = 4, data = 0x01020304 });
+            // Data bytes may be '$' (0x24) or '#' (0x23): frames are read by their length.
+            new util().AudioMatris_DbSet(new adau1452_registersDto { address = 0x0102, length = 4, data = 0x24230123 });
 
-            Assert.Equal(new[] { "R 0 4660 4 -16038243", "R 0 258 4 16909060" }, DeviceLog.Wait(2));
+            Assert.Equal(new[] { "R 0 4660 4 -16038243", "R 0 258 4 606273827" }, DeviceLog.Wait(2));
             Assert.Equal(-16038243, new adau1452_registersAdap().getRegister(0x1234).data);
         }
     }

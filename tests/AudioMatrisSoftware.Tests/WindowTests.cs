@@ -8,13 +8,8 @@ using Xunit;
 
 namespace AudioMatrisSoftware.Tests
 {
-    public class WindowTests
+    public class WindowTests : WindowTest
     {
-        public WindowTests()
-        {
-            TestDb.Fresh();
-            DeviceLog.Clear();
-        }
 
         static int To523(double value)
         {
