@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using AudioMatrisSoftware.adapter;
 using AudioMatrisSoftware.adaptor;
 using AudioMatrisSoftware.dto;
 using Xunit;
@@ -10,6 +12,20 @@ namespace AudioMatrisSoftware.Tests
         public DataLayerTests()
         {
             TestDb.Fresh();
+        }
+
+        [Fact]
+        public void The_bundled_database_is_copied_only_when_the_program_has_none()
+        {
+            string target = @"C:\Users\Public\Documents\AudioMatris\audiomatris2v6.db";
+            new volumeAdap().saveData(new volumeDto { inputNum = 1, value = "-5" });
+            new baseAdap().testDatabese();
+            Assert.Equal("-5", new volumeAdap().getData(1, 0).value);
+
+            File.Delete(target);
+            new baseAdap().testDatabese();
+            Assert.Equal(File.ReadAllBytes("audiomatris2v6.db"), File.ReadAllBytes(target));
+            Assert.Empty(new volumeAdap().getAllData());
         }
 
         [Fact]

@@ -138,6 +138,26 @@ namespace AudioMatrisSoftware.Tests
         }
 
         [Fact]
+        public void An_address_map_line_without_a_tab_ends_the_import_there_and_says_so()
+        {
+            new adau1452_registersAdap().saveRegister(new adau1452_registersDto { address = 5, length = 4, data = 9 });
+            string file = Path.GetFullPath("map-bad.dat");
+            File.WriteAllText(file, "first.name\t10\nno tab here\nlast.name\t11\n");
+
+            Ui.Run(() =>
+            {
+                var window = Ui.Open(new mainForm());
+                Ui.FileToOpen = file;
+                Ui.Click(Ui.Get<Button>(window, "metroButton4"));
+                window.Dispose();
+            });
+
+            Assert.Equal(new[] { "first.name" }, new adau1452_registerAdressAdap().getAddress().Select(n => n.name));
+            Assert.Equal(9, new adau1452_registersAdap().getRegister(5).data);
+            Assert.StartsWith("Error: Could not read file from disk.", TakeMessages().Single());
+        }
+
+        [Fact]
         public void Save_to_device_sends_the_stored_registers_as_a_saved_program()
         {
             Ui.Run(() =>

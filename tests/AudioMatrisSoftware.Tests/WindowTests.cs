@@ -51,6 +51,27 @@ namespace AudioMatrisSoftware.Tests
         }
 
         [Fact]
+        public void Volume_clamps_a_typed_gain_and_rejects_text_that_is_no_number()
+        {
+            var map = AddressMap.Add(new[] { "HWGainADAU145XAlg9.slew_mode", "HWGainADAU145XAlg9.target" });
+
+            Ui.Run(() =>
+            {
+                var window = Ui.Open(new Volume(0, 1));
+                var box = Ui.Get<TextBox>(window, "tbVolume");
+                Ui.Enter(box, "35");
+                Assert.Equal("20", box.Text);
+                Ui.Enter(box, "loud");
+                window.Close();
+            });
+
+            Assert.Equal(new[] { "Hatalı değer girdiniz.Lütfen yeniden deneyiniz" }, TakeMessages());
+            Assert.Equal("200", new volumeAdap().getData(0, 1).value);
+            DeviceLog.Wait(4);
+            Assert.Equal(To523(10), AddressMap.LastSent("R", map["HWGainADAU145XAlg9.target"]));
+        }
+
+        [Fact]
         public void Inverter_switches_write_their_side_and_are_shown_again()
         {
             var map = AddressMap.Add(new[] { "EQS300Invert9.invert", "EQS300Invert11.invert" });
