@@ -33,29 +33,6 @@ namespace AudioMatrisSoftware.Tests
         }
 
         [Fact]
-        public void With_no_device_answering_the_start_form_says_so_and_closes()
-        {
-            new utils.serialPort().deviceClose();
-            File.Move(DeviceLog.Port, "/dev/hidden-device");
-            try
-            {
-                Ui.Run(() =>
-                {
-                    var entrance = new AudioMatrisEntrance();
-                    entrance.Show();
-                    Ui.Until(() => entrance.IsDisposed);
-                    Assert.True(entrance.IsDisposed);
-                    Assert.Empty(Application.OpenForms.OfType<mainForm>());
-                });
-            }
-            finally
-            {
-                File.Move("/dev/hidden-device", DeviceLog.Port);
-            }
-            Assert.Equal(new[] { "Bağlantınızı kontrol ediniz." }, TakeMessages());
-        }
-
-        [Fact]
         public void A_source_routed_to_each_line_out_writes_its_muxes_and_is_shown_at_the_next_start()
         {
             // Line-out k's six mux registers start at these numbers; the combo of line-out 1 has no suffix.

@@ -29,12 +29,22 @@ namespace AudioMatrisSoftware.Tests
                 {
                     var made = new Control();
                     made.CreateControl();
+                    // An exception on this thread is recorded like a message box, to fail the test.
+                    Application.ThreadException += (s, e) =>
+                    {
+                        lock (Messages)
+                            Messages.Add(e.Exception.ToString());
+                    };
                     var answerer = new System.Windows.Forms.Timer { Interval = 100 };
                     answerer.Tick += Answer;
                     answerer.Start();
                     host = made;
                     ready.Set();
                     Application.Run();
+                    // Closing a main window ends every message loop (Application.Exit); the next
+                    // test gets a new UI thread.
+                    lock (typeof(Ui))
+                        host = null;
                 });
                 thread.IsBackground = true;
                 thread.SetApartmentState(ApartmentState.STA);
@@ -68,12 +78,15 @@ namespace AudioMatrisSoftware.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
+                // A dialog is answered once it is on screen, as a user would.
+                if (!form.Visible || !form.IsHandleCreated)
+                    continue;
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
                 {
                     lock (Messages)
                         Messages.Add((string)text.GetValue(form));
-                    form.Close();
+                    Descendants(form).OfType<Button>().First().PerformClick();
                 }
                 else if (form.GetType().Name == "DialogForm" && FileToOpen != null)
                 {
@@ -87,11 +100,13 @@ namespace AudioMatrisSoftware.Tests
         public static void Run(Action action)
         {
             Exception failure = null;
-            Host().Invoke((MethodInvoker)(() =>
+            IAsyncResult done = Host().BeginInvoke((MethodInvoker)(() =>
             {
                 try { action(); }
                 catch (Exception e) { failure = e; }
             }));
+            if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException("The UI thread did not finish the test's actions within 2 minutes.");
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
         }
