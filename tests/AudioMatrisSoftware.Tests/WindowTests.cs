@@ -79,11 +79,14 @@ namespace AudioMatrisSoftware.Tests
             Ui.Run(() =>
             {
                 var window = Ui.Open(new Inverter(2));
+                Ui.Get<JCS.ToggleSwitch>(window, "cbLeftInvert").Checked = true;
                 Ui.Get<JCS.ToggleSwitch>(window, "cbRightInvert").Checked = true;
+                Ui.Get<JCS.ToggleSwitch>(window, "cbLeftInvert").Checked = false;
                 window.Close();
             });
 
-            DeviceLog.Wait(3);
+            // Opening sends both stored states (none yet: 0), then each switch its own register.
+            Assert.Equal(new[] { 9, 11, 9, 11, 9 }.Select(n => "R 0 " + map["EQS300Invert" + n + ".invert"]), DeviceLog.Wait(5).Select(l => l.Substring(0, l.LastIndexOf(" 4 "))));
             Assert.Equal(0, AddressMap.LastSent("R", map["EQS300Invert9.invert"]));
             Assert.Equal(1, AddressMap.LastSent("R", map["EQS300Invert11.invert"]));
             Assert.Equal(1, new inverterAdap().getData(2, 1).enable_disable);
