@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace AuSharp
 {
-    public enum KnobStyle { Ball, Line }
+    public enum KnobStyle { Ball }
 
     public class Knob : TrackBar
     {

@@ -8,11 +8,11 @@ namespace MediaSlider
 {
     public class MediaSlider : TrackBar
     {
-        public enum AnimateSpeed { Fast = 1, Normal = 5, Moderate = 10, Slow = 20 }
-        public enum ButtonType { Round, RoundedRectInline, RoundedRectOverlap, PointerUpRight, PointerDownLeft, Hybrid, GlassInline, GlassOverlap, Circle }
-        public enum FlyOutStyle { None, OnFocus, Persistant }
-        public enum TickMode { Standard, Composite, Precision, LargeStepped, None }
-        public enum TrackType { Progress, Value }
+        public enum AnimateSpeed { Normal, Moderate }
+        public enum ButtonType { Round, Circle }
+        public enum FlyOutStyle { None }
+        public enum TickMode { Standard, None }
+        public enum TrackType { Progress }
 
         public delegate void ScrollDelegate(object sender, EventArgs e);
 

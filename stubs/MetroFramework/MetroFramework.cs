@@ -7,12 +7,12 @@ using System.Windows.Forms;
 
 namespace MetroFramework
 {
-    public enum MetroColorStyle { Default, Black, White, Silver, Blue, Green, Lime, Teal, Orange, Brown, Pink, Magenta, Purple, Red, Yellow }
-    public enum MetroThemeStyle { Default, Light, Dark }
-    public enum MetroButtonWeight { Light, Regular, Bold }
-    public enum MetroComboBoxWeight { Light, Regular, Bold }
-    public enum MetroTabControlSize { Small, Medium, Tall }
-    public enum MetroTabControlWeight { Light, Regular, Bold }
+    public enum MetroColorStyle { White, Silver, Blue }
+    public enum MetroThemeStyle { Light, Dark }
+    public enum MetroButtonWeight { Regular }
+    public enum MetroComboBoxWeight { Bold }
+    public enum MetroTabControlSize { Tall }
+    public enum MetroTabControlWeight { Bold }
 }
 
 namespace MetroFramework.Forms
@@ -120,10 +120,6 @@ namespace MetroFramework.Components
 {
     public class MetroStyleManager : Component, ISupportInitialize
     {
-        public MetroStyleManager()
-        {
-        }
-
         public MetroStyleManager(IContainer container)
         {
             container.Add(this);

@@ -68,7 +68,7 @@ class Device:
                 if end < 0:
                     break
                 command = buf[1:end].decode("utf-8", "replace")
-                self.note("AT " + command[3:] if command.startswith("AT+") else "AT " + command)
+                self.note("AT " + (command[3:] if command.startswith("AT+") else command))
                 out += self.at(command).encode("utf-8")
                 buf = buf[end + 3:]
             else:
