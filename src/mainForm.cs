@@ -219,53 +219,53 @@ namespace AudioMatrisSoftware
                 // any attached handler runs during loading. A stored inputNum outside the list's
                 // range throws, and the single catch then leaves every later box unfilled.
                 cbLineInputSelectortoLineout.SelectedIndex = inputNumDto.inputNum;
-                tbLineName8.Text = inputNumDto.lineName.ToString();
+                tbLineName8.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(2);
                 cbLineInputSelectortoLineout_2.SelectedIndex = inputNumDto.inputNum;
-                tbLineName7.Text = inputNumDto.lineName.ToString();
+                tbLineName7.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(3);
                 cbLineInputSelectortoLineout_3.SelectedIndex = inputNumDto.inputNum;
-                tbLineName6.Text = inputNumDto.lineName.ToString();
+                tbLineName6.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(4);
                 cbLineInputSelectortoLineout_4.SelectedIndex = inputNumDto.inputNum;
-                tbLineName5.Text = inputNumDto.lineName.ToString();
+                tbLineName5.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(5);
                 cbLineInputSelectortoLineout_5.SelectedIndex = inputNumDto.inputNum;
-                tbLineName4.Text = inputNumDto.lineName.ToString();
+                tbLineName4.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(6);
                 cbLineInputSelectortoLineout_6.SelectedIndex = inputNumDto.inputNum;
-                tbLineName3.Text = inputNumDto.lineName.ToString();
+                tbLineName3.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(7);
                 cbLineInputSelectortoLineout_7.SelectedIndex = inputNumDto.inputNum;
-                tbLineName2.Text = inputNumDto.lineName.ToString();
+                tbLineName2.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(8);
                 cbLineInputSelectortoLineout_8.SelectedIndex = inputNumDto.inputNum;
-                tbLineName1.Text = inputNumDto.lineName.ToString();
+                tbLineName1.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(9);
-                tbLineName9.Text = inputNumDto.lineName.ToString();
+                tbLineName9.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(10);
-                tbLineName10.Text = inputNumDto.lineName.ToString();
+                tbLineName10.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(11);
-                tbLineName11.Text = inputNumDto.lineName.ToString();
+                tbLineName11.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(12);
-                tbLineName12.Text = inputNumDto.lineName.ToString();
+                tbLineName12.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(13);
-                tbLineName13.Text = inputNumDto.lineName.ToString();
+                tbLineName13.Text = inputNumDto.lineName;
 
                 inputNumDto = inputNumAdap.getData(14);
-                tbLineName14.Text = inputNumDto.lineName.ToString();
+                tbLineName14.Text = inputNumDto.lineName;
             }
             catch
             {}

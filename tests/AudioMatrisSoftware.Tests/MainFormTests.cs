@@ -68,7 +68,7 @@ namespace AudioMatrisSoftware.Tests
         }
 
         [Fact]
-        public void Line_names_are_stored_on_Enter_and_shown_at_the_next_start()
+        public void Line_names_are_stored_on_Enter_and_shown_at_the_next_start_also_after_channels_with_no_row()
         {
             Ui.Run(() =>
             {
@@ -87,6 +87,23 @@ namespace AudioMatrisSoftware.Tests
                 var window = Ui.Open(new mainForm());
                 for (int box = 1; box <= 14; box++)
                     Assert.Equal("Hat " + box, Ui.Get<TextBox>(window, "tbLineName" + box).Text);
+                window.Dispose();
+            });
+
+            // Channels before a stored one may have no row: a name and a routing of later channels still show.
+            new inputNumAdap().deleteAllData();
+            Ui.Run(() =>
+            {
+                var window = Ui.Open(new mainForm());
+                Ui.Enter(Ui.Get<TextBox>(window, "tbLineName12"), "Mikrofon 2");
+                Ui.Get<ComboBox>(window, "cbLineInputSelectortoLineout_5").SelectedIndex = 6;
+                window.Dispose();
+            });
+            Ui.Run(() =>
+            {
+                var window = Ui.Open(new mainForm());
+                Assert.Equal("Mikrofon 2", Ui.Get<TextBox>(window, "tbLineName12").Text);
+                Assert.Equal(6, Ui.Get<ComboBox>(window, "cbLineInputSelectortoLineout_5").SelectedIndex);
                 window.Dispose();
             });
         }
@@ -169,8 +186,8 @@ namespace AudioMatrisSoftware.Tests
                 window.Dispose();
             });
 
-            // The main window's start writes line-out 1's four muxes first.
-            string[] sent = DeviceLog.Wait(4 + 3 + 9).Skip(4).ToArray();
+            // The main window's start writes the four muxes of each of the eight line-outs first.
+            string[] sent = DeviceLog.Wait(32 + 3 + 9).Skip(32).ToArray();
             Assert.Equal(new[] { "R 0 " + map["MuteNoSlewADAU145XAlg9.mute"] + " 4 1", "R 0 " + map["monomuxSigma300ns7.index"] + " 4 5", "R 0 " + map["MuteNoSlewADAU145XAlg9.mute"] + " 4 0" }, sent.Take(3));
             Assert.Equal(5, AddressMap.LastSent("R", map["monomuxSigma300ns7.index"]));
             for (int n = 1; n <= 8; n++)
