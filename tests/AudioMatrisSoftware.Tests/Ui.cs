@@ -133,11 +133,7 @@ namespace AudioMatrisSoftware.Tests
         public static void Pump(int ms)
         {
             var end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            Until(() => DateTime.Now >= end);
         }
 
         public static void Mouse(Control control, string onEvent, int x, int y)
