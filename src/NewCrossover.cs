@@ -83,7 +83,8 @@ namespace AudioMatrisSoftware
             dto.filterType = filterType(high_low);
             dto.rb_high_or_low = dto.filterType;
             dto.polarity = (high_low == 0 ? cbHighPolarity : cbLowPolarity).Checked ? 1 : 0;
-            adap.saveData(dto);
+            if (adap.saveData(dto) < 0)
+                MessageBox.Show("Tekrar Deneyiniz!");
         }
 
         private void cbEnable_CheckedChanged(object sender, EventArgs e)

@@ -103,11 +103,9 @@ namespace AudioMatrisSoftware
             util El = new util();
             util El2 = new util();
 
-            // Slider values are tenths of a dB. This integer division drops the tenths toward
-            // zero, so -15 becomes -1 dB. The gain is then 10^(dB/20): -20 dB gives 0.1, -1 dB
-            // about 0.891 and 0 dB gives 1.0.
-            value /= 10;
-            double gain = Math.Pow(10d, value / 20d);
+            // Slider values are tenths of a dB, so -15 is -1.5 dB. The gain is 10^(dB/20): -20 dB
+            // gives 0.1, -1.5 dB about 0.841 and 0 dB gives 1.0.
+            double gain = Math.Pow(10d, value / 10d / 20d);
 
             adauAdrs = adauAdrsAdap.getAddress(registernames[0]);
             adauReg.address = adauAdrs.address;
@@ -193,15 +191,16 @@ namespace AudioMatrisSoftware
                 if (e.KeyCode == Keys.Return)
                 {
                     events = 1;
-                    // On Enter, empty text becomes -20 and typed dB is clamped to -20..20, then
-                    // stored on the slider as tenths: "-3.5" becomes -35.
-                    if (tbVolume.Text == "" || Convert.ToDouble(tbVolume.Text) < -20)
+                    // On Enter, empty text becomes the slider's minimum and typed dB is clamped to
+                    // its range (-40..0 out, -20..20 in), then stored on the slider as tenths:
+                    // "-3.5" becomes -35.
+                    if (tbVolume.Text == "" || Convert.ToDouble(tbVolume.Text) < trbVolume.Minimum / 10d)
                     {
-                        tbVolume.Text = "-20";
+                        tbVolume.Text = (trbVolume.Minimum / 10).ToString();
                     }
-                    if (Convert.ToDouble(tbVolume.Text) > 20)
+                    if (Convert.ToDouble(tbVolume.Text) > trbVolume.Maximum / 10d)
                     {
-                        tbVolume.Text = "20";
+                        tbVolume.Text = (trbVolume.Maximum / 10).ToString();
                     }
 
                     trbVolume.Value = (int)(Convert.ToDouble(tbVolume.Text) * 10);
@@ -214,11 +213,11 @@ namespace AudioMatrisSoftware
                 MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
                 return;
             }
-            // Arrow keys step one tenth of a dB and stop at ±200 tenths. The slider and the text
-            // box share this handler.
+            // Arrow keys step one tenth of a dB and stop at the slider's ends. The slider and the
+            // text box share this handler.
             if (e.KeyCode == Keys.Up)
             {
-                if (trbVolume.Value < 200)
+                if (trbVolume.Value < trbVolume.Maximum)
                 {
                     events = 1;
                     trbVolume.Value += 1;
@@ -227,7 +226,7 @@ namespace AudioMatrisSoftware
             }
             else if (e.KeyCode == Keys.Down)
             {
-                if (trbVolume.Value > -200)
+                if (trbVolume.Value > trbVolume.Minimum)
                 {
                     events = 1;
                     trbVolume.Value -= 1;

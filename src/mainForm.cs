@@ -347,7 +347,7 @@ namespace AudioMatrisSoftware
 
         /// <summary>
         /// Same frame as AudioMatris_DbSet_ but with command 'X'. Returns 1 on acknowledgement and
-        /// 0 after five failed attempts. No message box is shown.
+        /// -1 after five failed attempts. No message box is shown.
         /// </summary>
         public int AudioMatris_DbSave(adau1452_registersDto inDto)
         {
@@ -387,7 +387,7 @@ namespace AudioMatrisSoftware
             }
 
             if (i < 0)
-                return 0;
+                return -1;
             return 0; 
 
         }
@@ -528,8 +528,8 @@ namespace AudioMatrisSoftware
 
         /// <summary>
         /// Each line must be "name&lt;TAB&gt;address". A line without a tab throws
-        /// IndexOutOfRangeException. Convert.ToInt16 reads the address as decimal and throws for
-        /// text that is not a number or lies outside -32768..32767. Either exception ends the
+        /// IndexOutOfRangeException. Convert.ToUInt16 reads the address as decimal and throws for
+        /// text that is not a number or lies outside 0..65535. Either exception ends the
         /// import at that line.
         /// </summary>
         private void updateAddressDatabase(string name)
@@ -541,8 +541,9 @@ namespace AudioMatrisSoftware
 
 			dto.name = fetch[0];
 			// A 16-bit result fits the two address bytes carried in every frame.
-			dto.address = Convert.ToInt16(fetch[1]);
-			adu.saveAddress(dto);
+			dto.address = Convert.ToUInt16(fetch[1]);
+			if (adu.saveAddress(dto) < 0)
+				throw new Exception("the address of " + dto.name + " was not stored");
         }
 
         private void metroButton4_Click(object sender, EventArgs e)
@@ -561,7 +562,9 @@ namespace AudioMatrisSoftware
                 {
                     if ((myStream = saveFileDialog1.OpenFile()) != null)
                     {
-                        StreamReader text_box = new StreamReader(saveFileDialog1.FileName);
+                        // The reader owns the dialog's stream and closes it, also when a line fails.
+                        using (StreamReader text_box = new StreamReader(myStream))
+                        {
                         string read;
 
 						adau1452_registerAdressAdap adu = new adau1452_registerAdressAdap();	
@@ -573,6 +576,7 @@ namespace AudioMatrisSoftware
 							updateAddressDatabase(read);
                         }
                         text_box.Close();
+                        }
                     }
 
                     // Reached only after the whole file has been read; any exception skips this

@@ -81,13 +81,14 @@ namespace AudioMatrisSoftware
                 metroButton1.Enabled = true;
                 metroButton2.Enabled = true;
                
-                metroLabel1.Text = "Done.";
+                // Done only when the whole upload was acknowledged.
+                metroLabel1.Text = e.Error == null && (int)e.Result == 1 ? "Done." : "Tekrar Deneyiniz!";
             
         }
 
         /// <summary>
         /// Stores one register through the adaptor, then sends it as an 11-byte frame and waits for
-        /// acknowledgement. Returns 1 on an acknowledged write and 0 after five failed attempts.
+        /// acknowledgement. Returns 1 on an acknowledged write and -1 after five failed attempts.
         /// </summary>
         public int AudioMatris_DbSave(dto.adau1452_registersDto inDto)
         {
@@ -129,7 +130,7 @@ namespace AudioMatrisSoftware
             if (counter < 0)
             {
 
-                return 0;
+                return -1;
             }
 
             return 0;

@@ -14,14 +14,15 @@ namespace AudioMatrisSoftware.adapter
 
         /// <summary>
         /// con is static, so every new baseAdap, including the adaptors and createDateBase,
-        /// replaces the connection that all instances use. Failures while reading the config or
-        /// opening are swallowed.
+        /// replaces the connection that all instances use, and closes the one it replaces. Failures
+        /// while reading the config or opening are swallowed.
         /// </summary>
         public baseAdap()
         {            
             try
             {
                 cStr = util.Connect("con"); //xml deki connectionString ismi yazılır.
+                if (con != null) con.Dispose();
                 con = new SQLiteConnection(cStr);
                 if (con.State == ConnectionState.Closed)
                 {
@@ -126,8 +127,7 @@ namespace AudioMatrisSoftware.adapter
         }
 
         /// <summary>
-        /// Returns the affected row count, or 0 on failure, so a failure looks the same as a
-        /// statement that touched no rows.
+        /// Returns the affected row count, or -1 on failure.
         /// </summary>
         public int executeSql(string sql)
         {
@@ -147,7 +147,7 @@ namespace AudioMatrisSoftware.adapter
             }
             catch (Exception ex)
             {
-                rs = 0;
+                rs = -1;
             }
             return rs;
         }

@@ -30,9 +30,10 @@ namespace AudioMatrisSoftware.adaptor
                while (dReader.Read())
                {
                    outDto.id = Convert.ToInt16(dReader["id"]);                    
-                   outDto.address = Convert.ToInt16(dReader["address"]);
+                   outDto.address = Convert.ToUInt16(dReader["address"]);
 
                }
+               dReader.Close();
 
            }
 
@@ -44,8 +45,8 @@ namespace AudioMatrisSoftware.adaptor
        }
 
        /// <summary>
-       /// Rows come back in id order. A row whose id or address does not convert to Int16 ends the
-       /// read, and the rows gathered before it are returned.
+       /// Rows come back in id order. A row whose id does not convert to Int16, or address to
+       /// UInt16, ends the read, and the rows gathered before it are returned.
        /// </summary>
        public List<adau1452_registerAddressDto> getAddress()
        {
@@ -61,10 +62,11 @@ namespace AudioMatrisSoftware.adaptor
                {
                    adau1452_registerAddressDto outDto = new adau1452_registerAddressDto();
                    outDto.id = Convert.ToInt16(dReader["id"]);
-                   outDto.address = Convert.ToInt16(dReader["address"]);
+                   outDto.address = Convert.ToUInt16(dReader["address"]);
                    outDto.name = dReader["name"].ToString();
                    dtolist.Add(outDto);
                }
+               dReader.Close();
            }
            catch (Exception e)
            {
@@ -73,7 +75,10 @@ namespace AudioMatrisSoftware.adaptor
            return dtolist;
        }
 
-       public void saveAddress(adau1452_registerAddressDto inDto)
+       /// <summary>
+       /// Returns -1 when the row could not be written.
+       /// </summary>
+       public int saveAddress(adau1452_registerAddressDto inDto)
        {
             try
             {
@@ -82,8 +87,8 @@ namespace AudioMatrisSoftware.adaptor
                 adau1452_registerAddressDto outDto = new adau1452_registerAddressDto();
                 int flag = 0;
                 baseAdap bAadap = new baseAdap();
-                // The existence test matches on both name and address.
-                string sql = "Select * from adau1452_address where name='" + util.sqlText(inDto.name.ToString()) + "' and address=" + inDto.address.ToString();
+                // The existence test matches on the name, the key the update uses.
+                string sql = "Select * from adau1452_address where name='" + util.sqlText(inDto.name.ToString()) + "'";
                 SQLiteDataReader dReader = bAadap.getReader(sql);
                 try
                 {
@@ -91,6 +96,7 @@ namespace AudioMatrisSoftware.adaptor
                     {
                         flag = 1;
                     }
+                    dReader.Close();
                 }
                 catch
                 {
@@ -100,17 +106,18 @@ namespace AudioMatrisSoftware.adaptor
                 {
                     sql = string.Empty;
                     sql = string.Format("update adau1452_address set address = '{0}' where name = '{1}' ", inDto.address, util.sqlText(inDto.name));
-                    bAadap.execuete_scaler(sql);
+                    return bAadap.execuete_scaler(sql);
                 }
                 else
                 {
                     sql = string.Empty;
                     sql = string.Format("insert into adau1452_address (name,address) values('{0}','{1}')", util.sqlText(inDto.name), inDto.address);
-                    bAadap.execuete_scaler(sql);
+                    return bAadap.execuete_scaler(sql);
                 }
             }
             catch (Exception e)
             {
+                return -1;
             }
        }
 

@@ -14,7 +14,7 @@ namespace AudioMatrisSoftware.adaptor
     {
        /// <summary>
        /// Returns a default DTO when the address is not found; if several rows share the address,
-       /// the last one read wins. address and data are stored as text, so they must parse as Int16
+       /// the last one read wins. address and data are stored as text, so they must parse as UInt16
        /// and Int32.
        /// </summary>
        public adau1452_registersDto getRegister(int address)
@@ -29,11 +29,12 @@ namespace AudioMatrisSoftware.adaptor
                while (dReader.Read())
                {
                    outDto.id = Convert.ToInt16(dReader["id"]);
-                   outDto.address = Convert.ToInt16(dReader["address"]);
+                   outDto.address = Convert.ToUInt16(dReader["address"]);
                    outDto.length = Convert.ToInt16(dReader["length"]);
                    outDto.data = Convert.ToInt32(dReader["data"]);                   
 
                }
+               dReader.Close();
 
            }
 
@@ -62,11 +63,12 @@ namespace AudioMatrisSoftware.adaptor
                {
                    adau1452_registersDto outDto = new adau1452_registersDto();
                    outDto.id = Convert.ToInt16(dReader["id"]);
-                   outDto.address = Convert.ToInt16(dReader["address"]);
+                   outDto.address = Convert.ToUInt16(dReader["address"]);
                    outDto.length = Convert.ToInt16(dReader["length"]);
                    outDto.data = Convert.ToInt32(dReader["data"]);
                    dtolist.Add(outDto);
                }
+               dReader.Close();
            }
            catch (Exception e)
            {
@@ -77,9 +79,9 @@ namespace AudioMatrisSoftware.adaptor
 
        /// <summary>
        /// Looks up by address only. An existing row gets data and length updated, and a new address
-       /// is inserted.
+       /// is inserted. Returns -1 when the database could not be read or written.
        /// </summary>
-       public void saveRegister(adau1452_registersDto inDto)
+       public int saveRegister(adau1452_registersDto inDto)
        {
             try
             {
@@ -98,10 +100,11 @@ namespace AudioMatrisSoftware.adaptor
                         if (inDto.data == outDto.data) guncelmi = 1;
                         flag = 1;                        
                     }
+                    dReader.Close();
                 }
                 // Equal data means nothing is written; length is not compared, so a change in
                 // length alone is not saved.
-                if (guncelmi == 1) return;
+                if (guncelmi == 1) return 0;
                
                 if (flag == 1)
                 {
@@ -113,11 +116,13 @@ namespace AudioMatrisSoftware.adaptor
                 {
                     sql = string.Empty;
                     sql = string.Format("insert into adau1452_registers (address,length,data) values('{0}','{1}','{2}')", inDto.address, inDto.length, inDto.data);
-                    bAadap.execuete_scaler(sql);
+                    flag = bAadap.execuete_scaler(sql);
                 }
+                return flag;
             }
             catch (Exception e)
             {
+                return -1;
             }
        }
 

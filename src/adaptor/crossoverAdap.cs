@@ -45,6 +45,7 @@ namespace AudioMatrisSoftware.adaptor
                          outDto.left_or_right = Convert.ToInt16(dReader["left_or_right"]);                 
 
                  }
+                 dReader.Close();
              }
              catch (Exception e)
              {
@@ -54,8 +55,7 @@ namespace AudioMatrisSoftware.adaptor
          }
 
          /// <summary>
-         /// Rows come back in id order. Here left_or_right is converted directly, so a NULL throws
-         /// and ends the loop with only the rows read so far.
+         /// Rows come back in id order. A NULL left_or_right is read as 0, as in getData.
          /// </summary>
          public List<crossoverDto> getAllData()//Filter bilgilerini çeker.
          {
@@ -79,9 +79,13 @@ namespace AudioMatrisSoftware.adaptor
                      dtoRegister.gain = dReader["gain"].ToString();
                      dtoRegister.polarity = Convert.ToInt16(dReader["polarity"]);
                      dtoRegister.rb_high_or_low = Convert.ToInt16(dReader["rb_high_or_low"]);
-                     dtoRegister.left_or_right = Convert.ToInt16(dReader["left_or_right"]);                      
+                     if (dReader["left_or_right"] == null || dReader["left_or_right"].ToString() == "")
+                         dtoRegister.left_or_right = 0;
+                     else
+                         dtoRegister.left_or_right = Convert.ToInt16(dReader["left_or_right"]);
                      outDto.Add(dtoRegister);
                  }
+                 dReader.Close();
              }
              catch (Exception e)
              {
@@ -90,7 +94,10 @@ namespace AudioMatrisSoftware.adaptor
              return outDto;
          }
 
-         public void saveData(crossoverDto inDto)
+         /// <summary>
+         /// Returns -1 when the row could not be written.
+         /// </summary>
+         public int saveData(crossoverDto inDto)
          {
              try
              {                
@@ -111,6 +118,7 @@ namespace AudioMatrisSoftware.adaptor
                             flag = 1;
                             
                         }
+                        dReader.Close();
                     }
                  }
                  catch
@@ -123,17 +131,18 @@ namespace AudioMatrisSoftware.adaptor
                  {
                      sql = string.Empty;
                      sql = string.Format("update crossover set enable_disable = '{0}' , filterType = '{1}' , corfrequency = '{2}' , gain = '{3}' , polarity = '{4}' , rb_high_or_low = '{5}' , left_or_right = '{6}' where inputNum = '{7}' and  high_low='{8}'", inDto.enable_disable, inDto.filterType, util.sqlText(inDto.corfrequency), util.sqlText(inDto.gain), inDto.polarity, inDto.rb_high_or_low, inDto.left_or_right, inDto.inputNum, inDto.high_low);
-                     bAadap.execuete_scaler(sql);
+                     return bAadap.execuete_scaler(sql);
                  }
                  else
                  {
                      sql = string.Empty;
                      sql = string.Format("insert into crossover (inputNum,high_low,enable_disable,filterType,corfrequency,gain,polarity,rb_high_or_low,left_or_right) values('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", inDto.inputNum, inDto.high_low, inDto.enable_disable, inDto.filterType, util.sqlText(inDto.corfrequency), util.sqlText(inDto.gain), inDto.polarity, inDto.rb_high_or_low, inDto.left_or_right);
-                     bAadap.execuete_scaler(sql);
+                     return bAadap.execuete_scaler(sql);
                  }
              }
              catch (Exception e)
              {
+                 return -1;
              }
          }
 

@@ -51,6 +51,7 @@ namespace AudioMatrisSoftware.adaptor
                      else
                          outDto.bypass = Convert.ToInt16(dReader["bypass"]);
                  }
+                 dReader.Close();
              }
              catch (Exception e)
              {
@@ -60,8 +61,7 @@ namespace AudioMatrisSoftware.adaptor
          }
 
          /// <summary>
-         /// Rows come back in id order. enable_disable and bypass are converted directly here, so a
-         /// NULL in either throws and the list holds only the rows read before it.
+         /// Rows come back in id order. A NULL enable_disable or bypass is read as 0, as in getData.
          /// </summary>
          public List<equalizerDto> getAllData()//Filter bilgilerini çeker.
          {
@@ -85,10 +85,17 @@ namespace AudioMatrisSoftware.adaptor
                      dtoRegister.qFactor = dReader["qFactor"].ToString();
                      dtoRegister.boast = dReader["boast"].ToString();
                      dtoRegister.gain = dReader["gain"].ToString();
-                     dtoRegister.enable_disable = Convert.ToInt16(dReader["enable_disable"]);
-                     dtoRegister.bypass = Convert.ToInt16(dReader["bypass"]);
+                     if (dReader["enable_disable"] == null || dReader["enable_disable"].ToString() == "")
+                         dtoRegister.enable_disable = 0;
+                     else
+                         dtoRegister.enable_disable = Convert.ToInt16(dReader["enable_disable"]);
+                     if (dReader["bypass"] == null || dReader["bypass"].ToString() == "")
+                         dtoRegister.bypass = 0;
+                     else
+                         dtoRegister.bypass = Convert.ToInt16(dReader["bypass"]);
                      outDto.Add(dtoRegister);
                  }
+                 dReader.Close();
              }
              catch (Exception e)
              {
@@ -120,6 +127,7 @@ namespace AudioMatrisSoftware.adaptor
                             flag = 1;
                             
                         }
+                        dReader.Close();
                     }
                  }
                  catch

@@ -39,6 +39,7 @@ namespace AudioMatrisSoftware.adaptor
                     data.lineName = reader["lineName"].ToString();
                  
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -76,6 +77,7 @@ namespace AudioMatrisSoftware.adaptor
                     
                     data.Add(singalData);
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -107,6 +109,7 @@ namespace AudioMatrisSoftware.adaptor
                         counter = 1;
 
                     }
+                    reader.Close();
                 }
                 catch { }
                 

@@ -39,6 +39,7 @@ namespace AudioMatrisSoftware.adaptor
                     data.enable_disable = Convert.ToInt16(reader["enable_disable"]);
                  
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -77,6 +78,7 @@ namespace AudioMatrisSoftware.adaptor
                     
                     data.Add(singalData);
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -108,6 +110,7 @@ namespace AudioMatrisSoftware.adaptor
                         counter = 1;
 
                     }
+                    reader.Close();
                 }
                 catch { }
                 

@@ -45,6 +45,7 @@ namespace AudioMatrisSoftware.adaptor
                     else data.enable_disable = Convert.ToInt16(reader["enable_disable"]);
                  
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -81,12 +82,14 @@ namespace AudioMatrisSoftware.adaptor
                     singalData.rms_tc = reader["rms_tc"].ToString();
                     singalData.decay = reader["decay"].ToString();
                     singalData.threshold = reader["threshold"].ToString();
-                    // Unlike getData, a NULL or empty enable_disable throws here. The catch then
-                    // returns only the rows added before that row.
-                    singalData.enable_disable = Convert.ToInt16(reader["enable_disable"]);
+                    // As in getData, a NULL or empty enable_disable is read as 0.
+                    if (reader["enable_disable"] == null || reader["enable_disable"].ToString() == "")
+                        singalData.enable_disable = 0;
+                    else singalData.enable_disable = Convert.ToInt16(reader["enable_disable"]);
                     
                     data.Add(singalData);
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -118,6 +121,7 @@ namespace AudioMatrisSoftware.adaptor
                         counter = 1;
 
                     }
+                    reader.Close();
                 }
                 catch { }
                 

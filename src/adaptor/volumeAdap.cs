@@ -40,6 +40,7 @@ namespace AudioMatrisSoftware.adaptor
                     
                  
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -78,6 +79,7 @@ namespace AudioMatrisSoftware.adaptor
                     
                     data.Add(singalData);
                 }
+                reader.Close();
             }
             catch (Exception ex)
             {
@@ -109,6 +111,7 @@ namespace AudioMatrisSoftware.adaptor
                         counter = 1;
 
                     }
+                    reader.Close();
                 }
                 catch { }
                 

@@ -237,7 +237,10 @@ namespace AudioMatrisSoftware.utils
 
         }
 
-        public void deviceWrite(byte[] wrData, int length)
+        /// <summary>
+        /// Returns 1 once the frame is written, or -1 when the port could not be opened or written.
+        /// </summary>
+        public int deviceWrite(byte[] wrData, int length)
         {
             try
             {
@@ -260,12 +263,12 @@ namespace AudioMatrisSoftware.utils
                 // Consumes bytes already buffered right after the write, so they do not reach the
                 // next read.
                 dataReadBack = dataReceive();
-
+                return 1;
 
             }
             catch
             {
-               
+                return -1;
             }
         }
 

@@ -55,24 +55,27 @@ namespace AudioMatrisSoftware.utils
             return (int)result;
         }
 
+        /// <summary>
+        /// The inverse of To523: a negative value is the two's complement of its magnitude.
+        /// </summary>
         public float from523(int param_dec)
         {
             float result = 0;
-            if (param_dec > 8388606)
-                result = param_dec / (8388606 * 2);
+            if (param_dec >= 0)
+                result = param_dec / (8388606 * 2f);
             else
-                result = (0xffffffff - param_dec) / (8388606 * 2);
+                result = -(0xffffffff - (uint)param_dec + 1) / (8388606 * 2f);
             return (float)result;
         }
 
         /// <summary>
         /// Saves the value first, then sends the frame whatever saveRegister decided, even when it
-        /// wrote nothing.
+        /// wrote nothing. Returns -1 when the save or the write failed.
         /// </summary>
         public int AudioMatris_DbSet(adau1452_registersDto inDto)
         {
             adau1452_registersAdap regAdap = new adau1452_registersAdap();
-            regAdap.saveRegister(inDto);
+            int saved = regAdap.saveRegister(inDto);
 
             serialPort p = new serialPort();
             byte[] Buffer = new byte[1024];
@@ -95,18 +98,19 @@ namespace AudioMatrisSoftware.utils
             Buffer[ii++] = 0x23;
 
 
-            p.deviceWrite(Buffer, ii);
-            
+            if (p.deviceWrite(Buffer, ii) < 0 || saved < 0)
+                return -1;
             return 1;
         }
 
         /// <summary>
-        /// Stores the value without sending it to the device.
+        /// Stores the value without sending it to the device; -1 when it could not be stored.
         /// </summary>
         public int AudioMatris_DbSetNew(adau1452_registersDto inDto)
         {
             adau1452_registersAdap regAdap = new adau1452_registersAdap();
-            regAdap.saveRegister(inDto);
+            if (regAdap.saveRegister(inDto) < 0)
+                return -1;
 
             
             return 1;

@@ -107,6 +107,11 @@ namespace Finisar.SQLite
             return false;
         }
 
+        public void Close()
+        {
+            inner.Close();
+        }
+
         public object this[string name]
         {
             get { return inner[name]; }

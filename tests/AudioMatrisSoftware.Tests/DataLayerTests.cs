@@ -3,6 +3,7 @@ using System.Linq;
 using AudioMatrisSoftware.adapter;
 using AudioMatrisSoftware.adaptor;
 using AudioMatrisSoftware.dto;
+using AudioMatrisSoftware.utils;
 using Xunit;
 
 namespace AudioMatrisSoftware.Tests
@@ -94,6 +95,10 @@ namespace AudioMatrisSoftware.Tests
             Assert.Equal(new[] { 2, 1, 1 }, new[] { got.filterType, got.enable_disable, got.bypass });
             Assert.Equal("200", adap.getData(1, 1, 3).frequency);
             Assert.Equal(2, adap.getAllData().Count);
+
+            // A row stored without its switches still belongs to the list.
+            new baseAdap().executeSql("insert into equalizer (outNum,left_right,filterNum,filterType,frequency,qFactor,boast,gain) values (2,0,1,0,'100','1','0','0')");
+            Assert.Equal(3, adap.getAllData().Count);
         }
 
         [Fact]
@@ -130,17 +135,33 @@ namespace AudioMatrisSoftware.Tests
         }
 
         [Fact]
-        public void Address_map_looks_names_up_and_keeps_one_row_per_name_and_address()
+        public void Address_map_looks_names_up_and_keeps_one_row_per_name()
         {
             var adap = new adau1452_registerAdressAdap();
             adap.saveAddress(new adau1452_registerAddressDto { name = "HWGainADAU145XAlg1.target", address = 0x2A });
             adap.saveAddress(new adau1452_registerAddressDto { name = "a'b", address = 0x2B });
             adap.saveAddress(new adau1452_registerAddressDto { name = "HWGainADAU145XAlg1.target", address = 0x2A });
-
             Assert.Equal(0x2A, adap.getAddress("HWGainADAU145XAlg1.target").address);
+
+            // A new address for a known name replaces the old one.
+            adap.saveAddress(new adau1452_registerAddressDto { name = "HWGainADAU145XAlg1.target", address = 0x2C });
+            Assert.Equal(0x2C, adap.getAddress("HWGainADAU145XAlg1.target").address);
             Assert.Equal(0x2B, adap.getAddress("a'b").address);
             Assert.Equal(0, adap.getAddress("missing").address);
             Assert.Equal(new[] { "HWGainADAU145XAlg1.target", "a'b" }, adap.getAddress().Select(a => a.name));
+        }
+
+        [Fact]
+        public void A_write_that_the_database_refuses_is_reported_to_the_caller()
+        {
+            var dataBase = new baseAdap();
+            foreach (string table in new[] { "adau1452_registers", "adau1452_address", "crossover" })
+                dataBase.executeSql("drop table " + table);
+
+            Assert.Equal(-1, new adau1452_registersAdap().saveRegister(new adau1452_registersDto { address = 0x120, length = 4, data = 1 }));
+            Assert.Equal(-1, new util().AudioMatris_DbSetNew(new adau1452_registersDto { address = 0x120, length = 4, data = 1 }));
+            Assert.Equal(-1, new adau1452_registerAdressAdap().saveAddress(new adau1452_registerAddressDto { name = "a", address = 1 }));
+            Assert.Equal(-1, new crossoverAdap().saveData(new crossoverDto { inputNum = 1, corfrequency = "80", gain = "0" }));
         }
     }
 }

@@ -28,6 +28,10 @@ namespace AudioMatrisSoftware.Tests
             Assert.Equal(-8388606, u.To523(-0.5f));
             Assert.Equal(0, u.To523(0f));
             Assert.Equal(16777212, u.To523(1f));
+
+            // from523 reads a value back.
+            Assert.Equal(0.5f, u.from523(u.To523(0.5f)));
+            Assert.Equal(-0.25f, u.from523(u.To523(-0.25f)));
         }
 
         [Fact]

@@ -24,13 +24,14 @@ namespace AudioMatrisSoftware.Tests
         {
             var map = AddressMap.Add(new[] { "HWGainADAU145XAlg" + alg + ".slew_mode", "HWGainADAU145XAlg" + alg + ".target" });
             int slew = map.Values.First(), target = map.Values.Last();
-            int level = inOrOut == 1 ? 120 : -60;
+            // Tenths of a dB: the device gets the fraction too.
+            int level = inOrOut == 1 ? 125 : -65;
 
             Ui.Run(() =>
             {
                 var window = Ui.Open(new Volume(index, inOrOut));
                 if (typed)
-                    Ui.Enter(Ui.Get<TextBox>(window, "tbVolume"), (level / 10).ToString());
+                    Ui.Enter(Ui.Get<TextBox>(window, "tbVolume"), (level / 10d).ToString());
                 else
                     Ui.Slide(Ui.Get<MediaSlider.MediaSlider>(window, "trbVolume"), level);
                 window.Close();
@@ -38,14 +39,14 @@ namespace AudioMatrisSoftware.Tests
 
             DeviceLog.Wait(4);
             Assert.Equal(To523(8330), AddressMap.LastSent("R", slew));
-            Assert.Equal(To523(Math.Pow(10, level / 10 / 20d)), AddressMap.LastSent("R", target));
+            Assert.Equal(To523(Math.Pow(10, level / 200d)), AddressMap.LastSent("R", target));
             Assert.Equal(level.ToString(), new volumeAdap().getData(index, inOrOut).value);
 
             Ui.Run(() =>
             {
                 var window = Ui.Open(new Volume(index, inOrOut));
                 Assert.Equal(level, Ui.Get<MediaSlider.MediaSlider>(window, "trbVolume").Value);
-                Assert.Equal((level / 10).ToString(), Ui.Get<TextBox>(window, "tbVolume").Text);
+                Assert.Equal((level / 10d).ToString(), Ui.Get<TextBox>(window, "tbVolume").Text);
                 window.Close();
             });
         }
@@ -63,7 +64,17 @@ namespace AudioMatrisSoftware.Tests
                 Assert.Equal("20", box.Text);
                 Ui.Enter(box, "loud");
                 window.Close();
+
+                // A line-out reaches down to -40 dB and up to 0 dB.
+                window = Ui.Open(new Volume(3, 0));
+                box = Ui.Get<TextBox>(window, "tbVolume");
+                Ui.Enter(box, "-30");
+                Assert.Equal(-300, Ui.Get<MediaSlider.MediaSlider>(window, "trbVolume").Value);
+                Ui.Enter(box, "5");
+                Assert.Equal("0", box.Text);
+                window.Close();
             });
+            Assert.Equal("0", new volumeAdap().getData(3, 0).value);
 
             Assert.Equal(new[] { "Hatalı değer girdiniz.Lütfen yeniden deneyiniz" }, TakeMessages());
             Assert.Equal("200", new volumeAdap().getData(0, 1).value);
