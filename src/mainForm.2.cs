@@ -857,9 +857,8 @@ namespace AudioMatrisSoftware
 
                 if (ret_data != null){
 
-                    // The reply is decoded with Encoding.Default, the system ANSI code page, while
-                    // the command was encoded as UTF-8.
-                    string data = System.Text.Encoding.Default.GetString(ret_data);
+                    // The module answers in UTF-8, the encoding the commands are sent in.
+                    string data = System.Text.Encoding.UTF8.GetString(ret_data);
                     dataGridParse(data);
                     // A reply ends the handler here, so the retry message and the sleep below run
                     // only after all five attempts have failed.

@@ -134,7 +134,12 @@ namespace AudioMatrisSoftware
 
             }
             if (retry < 0)
+            {
+                // No tick while the box is open; a poll still due follows once it is closed.
+                timer1.Enabled = false;
                 MessageBox.Show("Tekrar Deneyiniz!");
+                timer1.Enabled = timer1_counter > 0;
+            }
             Thread.Sleep(50);
         }
 
@@ -162,7 +167,7 @@ namespace AudioMatrisSoftware
 
                 if (recivedData != null)
                 {
-                    output = System.Text.Encoding.Default.GetString(recivedData);
+                    output = System.Text.Encoding.UTF8.GetString(recivedData);
 
 
 

@@ -147,7 +147,10 @@ namespace AudioMatrisSoftware.utils
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = crossover_enable_disable;
-            utils.AudioMatris_DbSet(outDto);
+            if (utils.AudioMatris_DbSet(outDto) < 0)
+            {
+                MessageBox.Show("Tekrar Deneyiniz!");
+            }
 
 
 
@@ -179,7 +182,10 @@ namespace AudioMatrisSoftware.utils
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = crossover_high_or_low;
-            utils.AudioMatris_DbSet(outDto);
+            if (utils.AudioMatris_DbSet(outDto) < 0)
+            {
+                MessageBox.Show("Tekrar Deneyiniz!");
+            }
 
 
 
@@ -212,7 +218,10 @@ namespace AudioMatrisSoftware.utils
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = utils.To523(polarity_enable_disable);
-            utils_.AudioMatris_DbSet(outDto);
+            if (utils_.AudioMatris_DbSet(outDto) < 0)
+            {
+                MessageBox.Show("Tekrar Deneyiniz!");
+            }
 
 
 

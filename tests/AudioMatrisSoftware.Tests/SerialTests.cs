@@ -28,11 +28,19 @@ namespace AudioMatrisSoftware.Tests
         }
 
         [Fact]
-        public void No_port_gives_null_rather_than_an_error()
+        public void No_port_gives_null_and_registers_not_saved_rather_than_an_error()
         {
             new serialPort().deviceClose();
             Properties.Settings.Default.PortName = "/dev/ttyUSB-none";
             Assert.Null(new serialPort().deviceWriteRead(Encoding.ASCII.GetBytes("$S#"), 3));
+
+            // Saving to the device and the update dialog retry a register that was not taken.
+            var register = new adau1452_registersDto { address = 0x120, length = 4, data = 1 };
+            Ui.Run(() =>
+            {
+                Assert.True(new mainForm().AudioMatris_DbSave(register) < 0);
+                Assert.True(new upload().AudioMatris_DbSave(register) < 0);
+            });
         }
 
         [Fact]

@@ -163,8 +163,21 @@ namespace AudioMatrisSoftware.Tests
                 Assert.Equal(100, Ui.Get<ProgressBar>(window, "metroProgressBar1").Value);
                 window.Close();
             });
-
             Assert.Equal(new[] { "Z", "X 0 300 4 11", "X 0 301 4 -22", "L" }, DeviceLog.Lines());
+
+            // With no device to answer, the dialog does not say it is done.
+            new serialPort().deviceClose();
+            Properties.Settings.Default.PortName = "/dev/ttyUSB-none";
+            Ui.Run(() =>
+            {
+                var window = Ui.Open(new upload());
+                Ui.Get<Button>(window, "metroButton1").PerformClick();
+                var done = Ui.Get<Label>(window, "metroLabel1");
+                Ui.Until(() => Ui.Get<Button>(window, "metroButton1").Enabled);
+                Assert.Equal("Tekrar Deneyiniz!", done.Text);
+                window.Close();
+            });
+            Assert.Equal(new[] { "Tekrar Deneyiniz!" }, TakeMessages());
         }
 
         [Fact]
