@@ -489,28 +489,37 @@ namespace AudioMatrisSoftware
 		/// Only Enter applies a typed frequency. The text is clamped to 20..20000 and written back
 		/// before the trackbar is set. This keeps the assignment in range and makes the box show
 		/// the value actually used. Convert.ToInt16 parses only whole numbers from -32768 to 32767,
-		/// and other text throws here.
+		/// and other text shows a message and changes nothing.
 		/// </summary>
 		private void tbFrequency1_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				this.trbFrequency1.Minimum = 0;
-				this.trbFrequency1.Maximum = 20000;
-
-				// The empty check comes first, and || short-circuits, so Convert.ToInt16 never
-				// sees an empty string.
-				if (this.tbFrequency1.Text == "" || Convert.ToInt16(this.tbFrequency1.Text) < 20)
+				// Text that is no whole number up to 32767 is refused with a message.
+				try
 				{
-					this.tbFrequency1.Text = "20";
-				}
+					this.trbFrequency1.Minimum = 0;
+					this.trbFrequency1.Maximum = 20000;
 
-				if (Convert.ToInt32(this.tbFrequency1.Text) > this.trbFrequency1.Maximum)
+					// The empty check comes first, and || short-circuits, so Convert.ToInt16 never
+					// sees an empty string.
+					if (this.tbFrequency1.Text == "" || Convert.ToInt16(this.tbFrequency1.Text) < 20)
+					{
+						this.tbFrequency1.Text = "20";
+					}
+
+					if (Convert.ToInt32(this.tbFrequency1.Text) > this.trbFrequency1.Maximum)
+					{
+						this.tbFrequency1.Text = "20000";
+					}
+
+					this.trbFrequency1.Value = (Int16)Convert.ToInt16(this.tbFrequency1.Text);
+				}
+				catch
 				{
-					this.tbFrequency1.Text = "20000";
+					MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+					return;
 				}
-
-				this.trbFrequency1.Value = (Int16)Convert.ToInt16(this.tbFrequency1.Text);
 
 				int cbselect = this.cbFilterType1.SelectedIndex;
 				int freq = this.trbFrequency1.Value;
@@ -527,7 +536,7 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (this.tbQfact1.Text == "" || Convert.ToDouble(this.tbQfact1.Text) < 0)
+				if (this.tbQfact1.Text == "" || Convert.ToDouble(this.tbQfact1.Text) < 0.1)
 				{
 					this.tbQfact1.Text = "0.1";
 				}
@@ -553,7 +562,7 @@ namespace AudioMatrisSoftware
 			if (e.KeyCode == Keys.Return)
 			{
 
-				// Same rule as Q: empty or negative becomes 0.1, and above 20 becomes 20. The band
+				// Empty or negative becomes 0.1, and above 20 becomes 20. The band
 				// is then re-sent with its current gain, Q and boost.
 				if (this.tbRipple1.Text == "" || Convert.ToDouble(this.tbRipple1.Text) < 0)
 				{
@@ -609,7 +618,7 @@ namespace AudioMatrisSoftware
 					this.tbGain1.Text = "-5";
 				}
 
-				if (Convert.ToDouble(this.tbGain1.Text) > 30)
+				if (Convert.ToDouble(this.tbGain1.Text) > 10)
 				{
 					this.tbGain1.Text = "10";
 				}
@@ -662,19 +671,28 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				this.trbFrequency2.Minimum = 0;
-				this.trbFrequency2.Maximum = 20000;
-				if (this.tbFrequency2.Text == "" || Convert.ToInt16(this.tbFrequency2.Text) < 20)
+				// Text that is no whole number up to 32767 is refused with a message.
+				try
 				{
-					this.tbFrequency2.Text = "20";
-				}
+					this.trbFrequency2.Minimum = 0;
+					this.trbFrequency2.Maximum = 20000;
+					if (this.tbFrequency2.Text == "" || Convert.ToInt16(this.tbFrequency2.Text) < 20)
+					{
+						this.tbFrequency2.Text = "20";
+					}
 
-				if (Convert.ToInt32(this.tbFrequency2.Text) > this.trbFrequency2.Maximum)
+					if (Convert.ToInt32(this.tbFrequency2.Text) > this.trbFrequency2.Maximum)
+					{
+						this.tbFrequency2.Text = "20000";
+					}
+
+					this.trbFrequency2.Value = (Int16)Convert.ToInt16(this.tbFrequency2.Text);
+				}
+				catch
 				{
-					this.tbFrequency2.Text = "20000";
+					MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+					return;
 				}
-
-				this.trbFrequency2.Value = (Int16)Convert.ToInt16(this.tbFrequency2.Text);
 
 				int cbselect = this.cbFilterType2.SelectedIndex;
 				int freq = this.trbFrequency2.Value;
@@ -694,7 +712,7 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (this.tbQfact2.Text == "" || Convert.ToDouble(this.tbQfact2.Text) < 0)
+				if (this.tbQfact2.Text == "" || Convert.ToDouble(this.tbQfact2.Text) < 0.1)
 				{
 					this.tbQfact2.Text = "0.1";
 				}
@@ -769,7 +787,7 @@ namespace AudioMatrisSoftware
 					this.tbGain2.Text = "-5";
 				}
 
-				if (Convert.ToDouble(this.tbGain2.Text) > 30)
+				if (Convert.ToDouble(this.tbGain2.Text) > 10)
 				{
 					this.tbGain2.Text = "10";
 				}
@@ -818,19 +836,28 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				this.trbFrequency3.Minimum = 0;
-				this.trbFrequency3.Maximum = 20000;
-				if (this.tbFrequency3.Text == "" || Convert.ToInt16(this.tbFrequency3.Text) < 20)
+				// Text that is no whole number up to 32767 is refused with a message.
+				try
 				{
-					this.tbFrequency3.Text = "20";
-				}
+					this.trbFrequency3.Minimum = 0;
+					this.trbFrequency3.Maximum = 20000;
+					if (this.tbFrequency3.Text == "" || Convert.ToInt16(this.tbFrequency3.Text) < 20)
+					{
+						this.tbFrequency3.Text = "20";
+					}
 
-				if (Convert.ToInt32(this.tbFrequency3.Text) > this.trbFrequency3.Maximum)
+					if (Convert.ToInt32(this.tbFrequency3.Text) > this.trbFrequency3.Maximum)
+					{
+						this.tbFrequency3.Text = "20000";
+					}
+
+					this.trbFrequency3.Value = (Int16)Convert.ToInt16(this.tbFrequency3.Text);
+				}
+				catch
 				{
-					this.tbFrequency3.Text = "20000";
+					MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+					return;
 				}
-
-				this.trbFrequency3.Value = (Int16)Convert.ToInt16(this.tbFrequency3.Text);
 
 				int cbselect = this.cbFilterType3.SelectedIndex;
 				int freq = this.trbFrequency3.Value;
@@ -846,7 +873,7 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (this.tbQfact3.Text == "" || Convert.ToDouble(this.tbQfact3.Text) < 0)
+				if (this.tbQfact3.Text == "" || Convert.ToDouble(this.tbQfact3.Text) < 0.1)
 				{
 					this.tbQfact3.Text = "0.1";
 				}
@@ -921,7 +948,7 @@ namespace AudioMatrisSoftware
 					this.tbGain3.Text = "-5";
 				}
 
-				if (Convert.ToDouble(this.tbGain3.Text) > 30)
+				if (Convert.ToDouble(this.tbGain3.Text) > 10)
 				{
 					this.tbGain3.Text = "10";
 				}
@@ -971,19 +998,28 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				this.trbFrequency4.Minimum = 0;
-				this.trbFrequency4.Maximum = 20000;
-				if (this.tbFrequency4.Text == "" || Convert.ToInt16(this.tbFrequency4.Text) < 20)
+				// Text that is no whole number up to 32767 is refused with a message.
+				try
 				{
-					this.tbFrequency4.Text = "20";
-				}
+					this.trbFrequency4.Minimum = 0;
+					this.trbFrequency4.Maximum = 20000;
+					if (this.tbFrequency4.Text == "" || Convert.ToInt16(this.tbFrequency4.Text) < 20)
+					{
+						this.tbFrequency4.Text = "20";
+					}
 
-				if (Convert.ToInt32(this.tbFrequency4.Text) > this.trbFrequency4.Maximum)
+					if (Convert.ToInt32(this.tbFrequency4.Text) > this.trbFrequency4.Maximum)
+					{
+						this.tbFrequency4.Text = "20000";
+					}
+
+					this.trbFrequency4.Value = (Int16)Convert.ToInt16(this.tbFrequency4.Text);
+				}
+				catch
 				{
-					this.tbFrequency4.Text = "20000";
+					MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+					return;
 				}
-
-				this.trbFrequency4.Value = (Int16)Convert.ToInt16(this.tbFrequency4.Text);
 
 				int cbselect = this.cbFilterType4.SelectedIndex;
 				int freq = this.trbFrequency4.Value;
@@ -998,7 +1034,7 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (this.tbQfact4.Text == "" || Convert.ToDouble(this.tbQfact4.Text) < 0)
+				if (this.tbQfact4.Text == "" || Convert.ToDouble(this.tbQfact4.Text) < 0.1)
 				{
 					this.tbQfact4.Text = "0.1";
 				}
@@ -1074,7 +1110,7 @@ namespace AudioMatrisSoftware
 					this.tbGain4.Text = "-5";
 				}
 
-				if (Convert.ToDouble(this.tbGain4.Text) > 30)
+				if (Convert.ToDouble(this.tbGain4.Text) > 10)
 				{
 					this.tbGain4.Text = "10";
 				}
@@ -1124,19 +1160,28 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				this.trbFrequency5.Minimum = 0;
-				this.trbFrequency5.Maximum = 20000;
-				if (this.tbFrequency5.Text == "" || Convert.ToInt16(this.tbFrequency5.Text) < 20)
+				// Text that is no whole number up to 32767 is refused with a message.
+				try
 				{
-					this.tbFrequency5.Text = "20";
-				}
+					this.trbFrequency5.Minimum = 0;
+					this.trbFrequency5.Maximum = 20000;
+					if (this.tbFrequency5.Text == "" || Convert.ToInt16(this.tbFrequency5.Text) < 20)
+					{
+						this.tbFrequency5.Text = "20";
+					}
 
-				if (Convert.ToInt32(this.tbFrequency5.Text) > this.trbFrequency5.Maximum)
+					if (Convert.ToInt32(this.tbFrequency5.Text) > this.trbFrequency5.Maximum)
+					{
+						this.tbFrequency5.Text = "20000";
+					}
+
+					this.trbFrequency5.Value = (Int16)Convert.ToInt16(this.tbFrequency5.Text);
+				}
+				catch
 				{
-					this.tbFrequency5.Text = "20000";
+					MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+					return;
 				}
-
-				this.trbFrequency5.Value = (Int16)Convert.ToInt16(this.tbFrequency5.Text);
 
 				int cbselect = this.cbFilterType5.SelectedIndex;
 				int freq = this.trbFrequency5.Value;
@@ -1151,7 +1196,7 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (this.tbQfact5.Text == "" || Convert.ToDouble(this.tbQfact5.Text) < 0)
+				if (this.tbQfact5.Text == "" || Convert.ToDouble(this.tbQfact5.Text) < 0.1)
 				{
 					this.tbQfact5.Text = "0.1";
 				}
@@ -1227,7 +1272,7 @@ namespace AudioMatrisSoftware
 					this.tbGain5.Text = "-5";
 				}
 
-				if (Convert.ToDouble(this.tbGain5.Text) > 30)
+				if (Convert.ToDouble(this.tbGain5.Text) > 10)
 				{
 					this.tbGain5.Text = "10";
 				}
@@ -1277,19 +1322,28 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				this.trbFrequency6.Minimum = 0;
-				this.trbFrequency6.Maximum = 20000;
-				if (this.tbFrequency6.Text == "" || Convert.ToInt16(this.tbFrequency6.Text) < 20)
+				// Text that is no whole number up to 32767 is refused with a message.
+				try
 				{
-					this.tbFrequency6.Text = "20";
-				}
+					this.trbFrequency6.Minimum = 0;
+					this.trbFrequency6.Maximum = 20000;
+					if (this.tbFrequency6.Text == "" || Convert.ToInt16(this.tbFrequency6.Text) < 20)
+					{
+						this.tbFrequency6.Text = "20";
+					}
 
-				if (Convert.ToInt32(this.tbFrequency6.Text) > this.trbFrequency6.Maximum)
+					if (Convert.ToInt32(this.tbFrequency6.Text) > this.trbFrequency6.Maximum)
+					{
+						this.tbFrequency6.Text = "20000";
+					}
+
+					this.trbFrequency6.Value = (Int16)Convert.ToInt16(this.tbFrequency6.Text);
+				}
+				catch
 				{
-					this.tbFrequency6.Text = "20000";
+					MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+					return;
 				}
-
-				this.trbFrequency6.Value = (Int16)Convert.ToInt16(this.tbFrequency6.Text);
 
 				int cbselect = this.cbFilterType6.SelectedIndex;
 				int freq = this.trbFrequency6.Value;
@@ -1304,7 +1358,7 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (this.tbQfact6.Text == "" || Convert.ToDouble(this.tbQfact6.Text) < 0)
+				if (this.tbQfact6.Text == "" || Convert.ToDouble(this.tbQfact6.Text) < 0.1)
 				{
 					this.tbQfact6.Text = "0.1";
 				}
@@ -1381,7 +1435,7 @@ namespace AudioMatrisSoftware
 					this.tbGain6.Text = "-5";
 				}
 
-				if (Convert.ToDouble(this.tbGain6.Text) > 30)
+				if (Convert.ToDouble(this.tbGain6.Text) > 10)
 				{
 					this.tbGain6.Text = "10";
 				}
@@ -1430,19 +1484,28 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				this.trbFrequency7.Minimum = 0;
-				this.trbFrequency7.Maximum = 20000;
-				if (this.tbFrequency7.Text == "" || Convert.ToInt16(this.tbFrequency7.Text) < 20)
+				// Text that is no whole number up to 32767 is refused with a message.
+				try
 				{
-					this.tbFrequency7.Text = "20";
-				}
+					this.trbFrequency7.Minimum = 0;
+					this.trbFrequency7.Maximum = 20000;
+					if (this.tbFrequency7.Text == "" || Convert.ToInt16(this.tbFrequency7.Text) < 20)
+					{
+						this.tbFrequency7.Text = "20";
+					}
 
-				if (Convert.ToInt32(this.tbFrequency7.Text) > this.trbFrequency7.Maximum)
+					if (Convert.ToInt32(this.tbFrequency7.Text) > this.trbFrequency7.Maximum)
+					{
+						this.tbFrequency7.Text = "20000";
+					}
+
+					this.trbFrequency7.Value = (Int16)Convert.ToInt16(this.tbFrequency7.Text);
+				}
+				catch
 				{
-					this.tbFrequency7.Text = "20000";
+					MessageBox.Show("Hatalı değer girdiniz.Lütfen yeniden deneyiniz");
+					return;
 				}
-
-				this.trbFrequency7.Value = (Int16)Convert.ToInt16(this.tbFrequency7.Text);
 
 				int cbselect = this.cbFilterType7.SelectedIndex;
 				int freq = this.trbFrequency7.Value;
@@ -1457,7 +1520,7 @@ namespace AudioMatrisSoftware
 		{
 			if (e.KeyCode == Keys.Return)
 			{
-				if (this.tbQfact7.Text == "" || Convert.ToDouble(this.tbQfact7.Text) < 0)
+				if (this.tbQfact7.Text == "" || Convert.ToDouble(this.tbQfact7.Text) < 0.1)
 				{
 					this.tbQfact7.Text = "0.1";
 				}
@@ -1531,7 +1594,7 @@ namespace AudioMatrisSoftware
 					this.tbGain7.Text = "-5";
 				}
 
-				if (Convert.ToDouble(this.tbGain7.Text) > 30)
+				if (Convert.ToDouble(this.tbGain7.Text) > 10)
 				{
 					this.tbGain7.Text = "10";
 				}

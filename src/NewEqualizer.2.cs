@@ -139,7 +139,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbFrequency1.Value = trbFrequency1.Value + 1;
+                trbFrequency1.Value = Math.Min(trbFrequency1.Value + 1, trbFrequency1.Maximum);
                 float a = trbFrequency1.Value;
                 tbFrequency1.Text = a.ToString();
             }
@@ -147,7 +147,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbFrequency1.Value = trbFrequency1.Value - 1;
+                trbFrequency1.Value = Math.Max(trbFrequency1.Value - 1, trbFrequency1.Minimum);
                 float a = trbFrequency1.Value;
                 tbFrequency1.Text = a.ToString();
             }
@@ -227,7 +227,7 @@ namespace AudioMatrisSoftware
                     Key_control = 1;
 
 
-                    if (tbQfact1.Text == "" || Convert.ToDouble(tbQfact1.Text) < 0)
+                    if (tbQfact1.Text == "" || Convert.ToDouble(tbQfact1.Text) < 0.1)
                     {
                         tbQfact1.Text = "0.1";
                     }
@@ -251,7 +251,7 @@ namespace AudioMatrisSoftware
             {
                 Key_control = 1;
                 // Each Up press adds 0.1 to Q: slider 25 becomes 26 and shows "2.6".
-                trbQFact1.Value = trbQFact1.Value + 1;
+                trbQFact1.Value = Math.Min(trbQFact1.Value + 1, trbQFact1.Maximum);
                 float a = trbQFact1.Value;
                 tbQfact1.Text = (a / 10).ToString();
             }
@@ -259,7 +259,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbQFact1.Value = trbQFact1.Value - 1;
+                trbQFact1.Value = Math.Max(trbQFact1.Value - 1, trbQFact1.Minimum);
                 float a = trbQFact1.Value;
                 tbQfact1.Text = (a / 10).ToString();
 
@@ -359,14 +359,14 @@ namespace AudioMatrisSoftware
 
             if (e.KeyCode == Keys.Up)
             {
-                trbBoost1.Value = trbBoost1.Value + 1;
+                trbBoost1.Value = Math.Min(trbBoost1.Value + 1, trbBoost1.Maximum);
                 float a = trbBoost1.Value;
                 tbBoost1.Text = (a / 2).ToString();
             }
 
             if (e.KeyCode == Keys.Down)
             {
-                trbBoost1.Value = trbBoost1.Value - 1;
+                trbBoost1.Value = Math.Max(trbBoost1.Value - 1, trbBoost1.Minimum);
                 float a = trbBoost1.Value;
                 tbBoost1.Text = (a / 2).ToString();
             }
@@ -417,7 +417,7 @@ namespace AudioMatrisSoftware
                     {
                         tbGain1.Text = "-5";
                     }
-                    if (Convert.ToDouble(tbGain1.Text) > 30)
+                    if (Convert.ToDouble(tbGain1.Text) > 10)
                     {
                         tbGain1.Text = "10";
                     }
@@ -434,7 +434,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbGain1.Value = trbGain1.Value + 1;
+                trbGain1.Value = Math.Min(trbGain1.Value + 1, trbGain1.Maximum);
                 float a = trbGain1.Value;
                 tbGain1.Text = a.ToString();
             }
@@ -442,7 +442,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbGain1.Value = trbGain1.Value - 1;
+                trbGain1.Value = Math.Max(trbGain1.Value - 1, trbGain1.Minimum);
 
                 float a = trbGain1.Value;
                 tbGain1.Text = a.ToString();
@@ -573,7 +573,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbFrequency2.Value = trbFrequency2.Value + 1;
+                trbFrequency2.Value = Math.Min(trbFrequency2.Value + 1, trbFrequency2.Maximum);
                 float a = trbFrequency2.Value;
                 tbFrequency2.Text = a.ToString();
             }
@@ -581,7 +581,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbFrequency2.Value = trbFrequency2.Value - 1;
+                trbFrequency2.Value = Math.Max(trbFrequency2.Value - 1, trbFrequency2.Minimum);
                 float a = trbFrequency2.Value;
                 tbFrequency2.Text = a.ToString();
             }
@@ -626,7 +626,7 @@ namespace AudioMatrisSoftware
                     Key_control = 1;
 
 
-                    if (tbQfact3.Text == "" || Convert.ToDouble(tbQfact3.Text) < 0)
+                    if (tbQfact3.Text == "" || Convert.ToDouble(tbQfact3.Text) < 0.1)
                     {
                         tbQfact3.Text = "0.1";
                     }
@@ -647,7 +647,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbQFact3.Value = trbQFact3.Value + 1;
+                trbQFact3.Value = Math.Min(trbQFact3.Value + 1, trbQFact3.Maximum);
                 float a = trbQFact3.Value;
                 tbQfact3.Text = (a / 10).ToString();
             }
@@ -655,7 +655,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbQFact3.Value = trbQFact3.Value - 1;
+                trbQFact3.Value = Math.Max(trbQFact3.Value - 1, trbQFact3.Minimum);
                 float a = trbQFact3.Value;
                 tbQfact3.Text = (a / 10).ToString();
 
@@ -682,7 +682,7 @@ namespace AudioMatrisSoftware
                     Key_control = 1;
 
 
-                    if (tbQfact2.Text == "" || Convert.ToDouble(tbQfact2.Text) < 0)
+                    if (tbQfact2.Text == "" || Convert.ToDouble(tbQfact2.Text) < 0.1)
                     {
                         tbQfact2.Text = "0.1";
                     }
@@ -703,7 +703,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbQFact2.Value = trbQFact2.Value + 1;
+                trbQFact2.Value = Math.Min(trbQFact2.Value + 1, trbQFact2.Maximum);
                 float a = trbQFact2.Value;
                 tbQfact2.Text = (a / 10).ToString();
             }
@@ -711,7 +711,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbQFact2.Value = trbQFact2.Value - 1;
+                trbQFact2.Value = Math.Max(trbQFact2.Value - 1, trbQFact2.Minimum);
                 float a = trbQFact2.Value;
                 tbQfact2.Text = (a / 10).ToString();
 
@@ -785,7 +785,7 @@ namespace AudioMatrisSoftware
                 Key_control = 1;
                 // Each step is one slider unit, which is 0.5 of boost: slider 7 becomes 8 and
                 // shows "4".
-                trbBoost2.Value = trbBoost2.Value + 1;
+                trbBoost2.Value = Math.Min(trbBoost2.Value + 1, trbBoost2.Maximum);
                 float a = trbBoost2.Value;
                 tbBoost2.Text = (a / 2).ToString();
             }
@@ -793,7 +793,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbBoost2.Value = trbBoost2.Value - 1;
+                trbBoost2.Value = Math.Max(trbBoost2.Value - 1, trbBoost2.Minimum);
                 float a = trbBoost2.Value;
                 tbBoost2.Text = (a / 2).ToString();
 
@@ -835,7 +835,7 @@ namespace AudioMatrisSoftware
                     {
                         tbGain2.Text = "-5";
                     }
-                    if (Convert.ToDouble(tbGain2.Text) > 30)
+                    if (Convert.ToDouble(tbGain2.Text) > 10)
                     {
                         tbGain2.Text = "10";
                     }
@@ -854,7 +854,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbGain2.Value = trbGain2.Value + 1;
+                trbGain2.Value = Math.Min(trbGain2.Value + 1, trbGain2.Maximum);
                 float a = trbGain2.Value;
                 tbGain2.Text = a.ToString();
             }
@@ -862,7 +862,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbGain2.Value = trbGain2.Value - 1;
+                trbGain2.Value = Math.Max(trbGain2.Value - 1, trbGain2.Minimum);
 
                 float a = trbGain2.Value;
                 tbGain2.Text = a.ToString();
@@ -932,7 +932,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbFrequency3.Value = trbFrequency3.Value + 1;
+                trbFrequency3.Value = Math.Min(trbFrequency3.Value + 1, trbFrequency3.Maximum);
                 float a = trbFrequency3.Value;
                 tbFrequency3.Text = a.ToString();
             }
@@ -940,7 +940,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbFrequency3.Value = trbFrequency3.Value - 1;
+                trbFrequency3.Value = Math.Max(trbFrequency3.Value - 1, trbFrequency3.Minimum);
                 float a = trbFrequency3.Value;
                 tbFrequency3.Text = a.ToString();
             }
@@ -1031,7 +1031,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbBoost3.Value = trbBoost3.Value + 1;
+                trbBoost3.Value = Math.Min(trbBoost3.Value + 1, trbBoost3.Maximum);
                 float a = trbBoost3.Value;
                 tbBoost3.Text = (a / 2).ToString();
             }
@@ -1039,7 +1039,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbBoost3.Value = trbBoost3.Value - 1;
+                trbBoost3.Value = Math.Max(trbBoost3.Value - 1, trbBoost3.Minimum);
                 float a = trbBoost3.Value;
                 tbBoost3.Text = (a / 2).ToString();
 
@@ -1082,7 +1082,7 @@ namespace AudioMatrisSoftware
                     {
                         tbGain3.Text = "-5";
                     }
-                    if (Convert.ToDouble(tbGain3.Text) > 30)
+                    if (Convert.ToDouble(tbGain3.Text) > 10)
                     {
                         tbGain3.Text = "10";
                     }
@@ -1101,7 +1101,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbGain3.Value = trbGain3.Value + 1;
+                trbGain3.Value = Math.Min(trbGain3.Value + 1, trbGain3.Maximum);
                 float a = trbGain3.Value;
                 tbGain3.Text = a.ToString();
             }
@@ -1109,7 +1109,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbGain3.Value = trbGain3.Value - 1;
+                trbGain3.Value = Math.Max(trbGain3.Value - 1, trbGain3.Minimum);
 
                 float a = trbGain3.Value;
                 tbGain3.Text = a.ToString();
@@ -1180,7 +1180,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbFrequency4.Value = trbFrequency4.Value + 1;
+                trbFrequency4.Value = Math.Min(trbFrequency4.Value + 1, trbFrequency4.Maximum);
                 float a = trbFrequency4.Value;
                 tbFrequency4.Text = a.ToString();
             }
@@ -1188,7 +1188,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbFrequency4.Value = trbFrequency4.Value - 1;
+                trbFrequency4.Value = Math.Max(trbFrequency4.Value - 1, trbFrequency4.Minimum);
                 float a = trbFrequency4.Value;
                 tbFrequency4.Text = a.ToString();
             }
@@ -1229,8 +1229,8 @@ namespace AudioMatrisSoftware
                     Key_control = 1;
 
 
-                    // Negative or empty Q becomes "0.1", which is slider 1 after scaling by 10.
-                    if (tbQfact4.Text == "" || Convert.ToDouble(tbQfact4.Text) < 0)
+                    // Empty Q or Q below 0.1 becomes "0.1", which is slider 1 after scaling by 10.
+                    if (tbQfact4.Text == "" || Convert.ToDouble(tbQfact4.Text) < 0.1)
                     {
                         tbQfact4.Text = "0.1";
                     }
@@ -1252,7 +1252,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbQFact4.Value = trbQFact4.Value + 1;
+                trbQFact4.Value = Math.Min(trbQFact4.Value + 1, trbQFact4.Maximum);
                 float a = trbQFact4.Value;
                 tbQfact4.Text = (a / 10).ToString();
             }
@@ -1260,7 +1260,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbQFact4.Value = trbQFact4.Value - 1;
+                trbQFact4.Value = Math.Max(trbQFact4.Value - 1, trbQFact4.Minimum);
                 float a = trbQFact4.Value;
                 tbQfact4.Text = (a / 10).ToString();
 
@@ -1325,7 +1325,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Up)
             {
                 Key_control = 1;
-                trbBoost4.Value = trbBoost4.Value + 1;
+                trbBoost4.Value = Math.Min(trbBoost4.Value + 1, trbBoost4.Maximum);
                 float a = trbBoost4.Value;
                 tbBoost4.Text = (a / 2).ToString();
             }
@@ -1333,7 +1333,7 @@ namespace AudioMatrisSoftware
             if (e.KeyCode == Keys.Down)
             {
                 Key_control = 1;
-                trbBoost4.Value = trbBoost4.Value - 1;
+                trbBoost4.Value = Math.Max(trbBoost4.Value - 1, trbBoost4.Minimum);
                 float a = trbBoost4.Value;
                 tbBoost4.Text = (a / 2).ToString();
 

@@ -56,7 +56,7 @@ namespace AudioMatrisSoftware
                     if (this.tbGain4.Text == "" || Convert.ToDouble(this.tbGain4.Text) < (-5.00))
                         this.tbGain4.Text = "-5";
 
-                    if (Convert.ToDouble(this.tbGain4.Text) > 30.00)
+                    if (Convert.ToDouble(this.tbGain4.Text) > 10.00)
                         this.tbGain4.Text = "10";
                     // Convert.ToInt16 accepts only whole numbers. Text such as "2.5" passes both
                     // range checks but throws here, shows the message, and leaves the slider as it
@@ -72,13 +72,13 @@ namespace AudioMatrisSoftware
                 return;
             }
 
-            // Up and Down step the slider by one unit and rewrite the text from it. Text and
-            // slider end up equal even if the text held something else before.
+            // Up and Down step the slider by one unit within its range and rewrite the text from
+            // it. Text and slider end up equal even if the text held something else before.
             if (e.KeyCode == Keys.Up)
             {
                 isChanged = 1;
 
-                this.trbGain4.Value++;
+                this.trbGain4.Value = Math.Min(this.trbGain4.Value + 1, this.trbGain4.Maximum);
                 deger = (float)this.trbGain4.Value;
                 this.tbGain4.Text = deger.ToString();
             }
@@ -86,7 +86,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbGain4.Value--;
+                this.trbGain4.Value = Math.Max(this.trbGain4.Value - 1, this.trbGain4.Minimum);
                 deger = (float)this.trbGain4.Value;
                 this.tbGain4.Text = deger.ToString();
             }
@@ -156,7 +156,7 @@ namespace AudioMatrisSoftware
                 isChanged = 1;
 
                 // One slider unit up, and the text follows it.
-                this.trbFrequency5.Value++;
+                this.trbFrequency5.Value = Math.Min(this.trbFrequency5.Value + 1, this.trbFrequency5.Maximum);
                 deger = (float)this.trbFrequency5.Value;
                 this.tbFrequency5.Text = deger.ToString();
             }
@@ -164,7 +164,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbFrequency5.Value--;
+                this.trbFrequency5.Value = Math.Max(this.trbFrequency5.Value - 1, this.trbFrequency5.Minimum);
                 deger = (float)this.trbFrequency5.Value;
                 this.tbFrequency5.Text = deger.ToString();
             }
@@ -207,7 +207,7 @@ namespace AudioMatrisSoftware
                 {
                     isChanged = 1;
 
-                    if (this.tbQfact5.Text == "" || Convert.ToDouble(this.tbQfact5.Text) < (0.00))
+                    if (this.tbQfact5.Text == "" || Convert.ToDouble(this.tbQfact5.Text) < (0.10))
                         this.tbQfact5.Text = "0.1";
 
                     // The upper limit of 20 corresponds to slider value 200.
@@ -230,7 +230,7 @@ namespace AudioMatrisSoftware
                 isChanged = 1;
 
                 // One unit is 0.1 of Q: 25 becomes 26, shown as "2.6".
-                this.trbQFact5.Value++;
+                this.trbQFact5.Value = Math.Min(this.trbQFact5.Value + 1, this.trbQFact5.Maximum);
                 deger = (float)this.trbQFact5.Value;
                 this.tbQfact5.Text = (deger / 10.00).ToString();
             }
@@ -238,7 +238,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbQFact5.Value--;
+                this.trbQFact5.Value = Math.Max(this.trbQFact5.Value - 1, this.trbQFact5.Minimum);
                 deger = (float)this.trbQFact5.Value;
                 this.tbQfact5.Text = (deger / 10.00).ToString();
             }
@@ -305,7 +305,7 @@ namespace AudioMatrisSoftware
                 isChanged = 1;
 
                 // One unit is 0.5 of boost: 7 becomes 8, shown as "4".
-                this.trbBoost5.Value++;
+                this.trbBoost5.Value = Math.Min(this.trbBoost5.Value + 1, this.trbBoost5.Maximum);
                 deger = (float)this.trbBoost5.Value;
                 this.tbBoost5.Text = (deger / 2.00).ToString();
             }
@@ -313,7 +313,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbBoost5.Value--;
+                this.trbBoost5.Value = Math.Max(this.trbBoost5.Value - 1, this.trbBoost5.Minimum);
                 deger = (float)this.trbBoost5.Value;
                 this.tbBoost5.Text = (deger / 2.00).ToString();
             }
@@ -359,7 +359,7 @@ namespace AudioMatrisSoftware
                     if (this.tbGain5.Text == "" || Convert.ToDouble(this.tbGain5.Text) < (-5.00))
                         this.tbGain5.Text = "-5";
 
-                    if (Convert.ToDouble(this.tbGain5.Text) > 30.00)
+                    if (Convert.ToDouble(this.tbGain5.Text) > 10.00)
                         this.tbGain5.Text = "10";
                     this.trbGain5.Value = (int)Convert.ToInt16(this.tbGain5.Text);
                 }
@@ -374,7 +374,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbGain5.Value++;
+                this.trbGain5.Value = Math.Min(this.trbGain5.Value + 1, this.trbGain5.Maximum);
                 deger = (float)this.trbGain5.Value;
                 this.tbGain5.Text = deger.ToString();
             }
@@ -382,7 +382,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbGain5.Value--;
+                this.trbGain5.Value = Math.Max(this.trbGain5.Value - 1, this.trbGain5.Minimum);
                 deger = (float)this.trbGain5.Value;
                 this.tbGain5.Text = deger.ToString();
             }
@@ -447,7 +447,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbFrequency6.Value++;
+                this.trbFrequency6.Value = Math.Min(this.trbFrequency6.Value + 1, this.trbFrequency6.Maximum);
                 deger = (float)this.trbFrequency6.Value;
                 this.tbFrequency6.Text = deger.ToString();
             }
@@ -455,7 +455,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbFrequency6.Value--;
+                this.trbFrequency6.Value = Math.Max(this.trbFrequency6.Value - 1, this.trbFrequency6.Minimum);
                 deger = (float)this.trbFrequency6.Value;
                 this.tbFrequency6.Text = deger.ToString();
             }
@@ -484,7 +484,7 @@ namespace AudioMatrisSoftware
             string boost = this.tbBoost6.Text;
         }
         /// <summary>
-        /// Same Q rules as tbQfact5_KeyDown: negative becomes 0.1, above 20 becomes 20, slider
+        /// Same Q rules as tbQfact5_KeyDown: below 0.1 becomes 0.1, above 20 becomes 20, slider
         /// holds Q × 10.
         /// </summary>
         private void tbQfact6_KeyDown(object sender, KeyEventArgs e)
@@ -499,7 +499,7 @@ namespace AudioMatrisSoftware
                 {
                     isChanged = 1;
 
-                    if (this.tbQfact6.Text == "" || Convert.ToDouble(this.tbQfact6.Text) < (0.00))
+                    if (this.tbQfact6.Text == "" || Convert.ToDouble(this.tbQfact6.Text) < (0.10))
                         this.tbQfact6.Text = "0.1";
 
                     if (Convert.ToDouble(this.tbQfact6.Text) > 20.00)
@@ -518,7 +518,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbQFact6.Value++;
+                this.trbQFact6.Value = Math.Min(this.trbQFact6.Value + 1, this.trbQFact6.Maximum);
                 deger = (float)this.trbQFact6.Value;
                 this.tbQfact6.Text = (deger / 10.00).ToString();
             }
@@ -526,7 +526,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbQFact6.Value--;
+                this.trbQFact6.Value = Math.Max(this.trbQFact6.Value - 1, this.trbQFact6.Minimum);
                 deger = (float)this.trbQFact6.Value;
                 this.tbQfact6.Text = (deger / 10.00).ToString();
             }
@@ -588,7 +588,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbBoost6.Value++;
+                this.trbBoost6.Value = Math.Min(this.trbBoost6.Value + 1, this.trbBoost6.Maximum);
                 deger = (float)this.trbBoost6.Value;
                 this.tbBoost6.Text = (deger / 2.00).ToString();
             }
@@ -596,7 +596,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbBoost6.Value--;
+                this.trbBoost6.Value = Math.Max(this.trbBoost6.Value - 1, this.trbBoost6.Minimum);
                 deger = (float)this.trbBoost6.Value;
                 this.tbBoost6.Text = (deger / 2.00).ToString();
             }
@@ -642,7 +642,7 @@ namespace AudioMatrisSoftware
                     if (this.tbGain6.Text == "" || Convert.ToDouble(this.tbGain6.Text) < (-5.00))
                         this.tbGain6.Text = "-5";
 
-                    if (Convert.ToDouble(this.tbGain6.Text) > 30.00)
+                    if (Convert.ToDouble(this.tbGain6.Text) > 10.00)
                         this.tbGain6.Text = "10";
                     this.trbGain6.Value = (int)Convert.ToInt16(this.tbGain6.Text);
                 }
@@ -657,7 +657,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbGain6.Value++;
+                this.trbGain6.Value = Math.Min(this.trbGain6.Value + 1, this.trbGain6.Maximum);
                 deger = (float)this.trbGain6.Value;
                 this.tbGain6.Text = deger.ToString();
             }
@@ -665,7 +665,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbGain6.Value--;
+                this.trbGain6.Value = Math.Max(this.trbGain6.Value - 1, this.trbGain6.Minimum);
                 deger = (float)this.trbGain6.Value;
                 this.tbGain6.Text = deger.ToString();
             }
@@ -753,7 +753,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbFrequency7.Value++;
+                this.trbFrequency7.Value = Math.Min(this.trbFrequency7.Value + 1, this.trbFrequency7.Maximum);
                 deger = (float)this.trbFrequency7.Value;
                 this.tbFrequency7.Text = deger.ToString();
             }
@@ -761,7 +761,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbFrequency7.Value--;
+                this.trbFrequency7.Value = Math.Max(this.trbFrequency7.Value - 1, this.trbFrequency7.Minimum);
                 deger = (float)this.trbFrequency7.Value;
                 this.tbFrequency7.Text = deger.ToString();
             }
@@ -840,7 +840,7 @@ namespace AudioMatrisSoftware
                 {
                     isChanged = 1;
 
-                    if (this.tbQfact7.Text == "" || Convert.ToDouble(this.tbQfact7.Text) < (0.00))
+                    if (this.tbQfact7.Text == "" || Convert.ToDouble(this.tbQfact7.Text) < (0.10))
                         this.tbQfact7.Text = "0.1";
 
                     if (Convert.ToDouble(this.tbQfact7.Text) > 20.00)
@@ -859,7 +859,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbQFact7.Value++;
+                this.trbQFact7.Value = Math.Min(this.trbQFact7.Value + 1, this.trbQFact7.Maximum);
                 deger = (float)this.trbQFact7.Value;
                 this.tbQfact7.Text = (deger / 10.00).ToString();
             }
@@ -867,7 +867,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbQFact7.Value--;
+                this.trbQFact7.Value = Math.Max(this.trbQFact7.Value - 1, this.trbQFact7.Minimum);
                 deger = (float)this.trbQFact7.Value;
                 this.tbQfact7.Text = (deger / 10.00).ToString();
             }
@@ -964,7 +964,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbBoost7.Value++;
+                this.trbBoost7.Value = Math.Min(this.trbBoost7.Value + 1, this.trbBoost7.Maximum);
                 deger = (float)this.trbBoost7.Value;
                 this.tbBoost7.Text = (deger / 2.00).ToString();
             }
@@ -972,7 +972,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbBoost7.Value--;
+                this.trbBoost7.Value = Math.Max(this.trbBoost7.Value - 1, this.trbBoost7.Minimum);
                 deger = (float)this.trbBoost7.Value;
                 this.tbBoost7.Text = (deger / 2.00).ToString();
             }
@@ -1053,7 +1053,7 @@ namespace AudioMatrisSoftware
                     if (this.tbGain7.Text == "" || Convert.ToDouble(this.tbGain7.Text) < (-5.00))
                         this.tbGain7.Text = "-5";
 
-                    if (Convert.ToDouble(this.tbGain7.Text) > 30.00)
+                    if (Convert.ToDouble(this.tbGain7.Text) > 10.00)
                         this.tbGain7.Text = "10";
                     this.trbGain7.Value = (int)Convert.ToInt16(this.tbGain7.Text);
                 }
@@ -1068,7 +1068,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbGain7.Value++;
+                this.trbGain7.Value = Math.Min(this.trbGain7.Value + 1, this.trbGain7.Maximum);
                 deger = (float)this.trbGain7.Value;
                 this.tbGain7.Text = deger.ToString();
             }
@@ -1076,7 +1076,7 @@ namespace AudioMatrisSoftware
             {
                 isChanged = 1;
 
-                this.trbGain7.Value--;
+                this.trbGain7.Value = Math.Max(this.trbGain7.Value - 1, this.trbGain7.Minimum);
                 deger = (float)this.trbGain7.Value;
                 this.tbGain7.Text = deger.ToString();
             }

@@ -55,6 +55,7 @@ namespace AudioMatrisSoftware
 					e.Graphics.DrawString(tbFrequency7.Text + "Hz", fnt, Brushes.OrangeRed, new Point(Pt2[i].X - 10, 130));
 				break;
 			}
+			fnt.Dispose();
 		}
 		private void picCanvas_Paint(object sender, PaintEventArgs e)
 		{
@@ -67,18 +68,21 @@ namespace AudioMatrisSoftware
 			pt1.Y = 90;
 			pt2.X = 600;
 			pt2.Y = 90;
+			pen.Dispose();
 			pen = new Pen(Color.Gray, 1);
 			e.Graphics.DrawLine(pen, pt1, pt2);
 			pt1.X = 0;
 			pt1.Y = 60;
 			pt2.X = 600;
 			pt2.Y = 60;
+			pen.Dispose();
 			pen = new Pen(Color.Gray, 0.02F);
 			e.Graphics.DrawLine(pen, pt1, pt2);
 			pt1.X = 0;
 			pt1.Y = 120;
 			pt2.X = 600;
 			pt2.Y = 120;
+			pen.Dispose();
 			pen = new Pen(Color.Gray, 0.02F);
 			e.Graphics.DrawLine(pen, pt1, pt2);
 			// Columns follow the X scale. 30, 75, 150, 225 and 300 are 100, 250, 500, 750 and 1000
@@ -91,6 +95,7 @@ namespace AudioMatrisSoftware
 			e.Graphics.DrawLine(pen, new Point(365, 0), new Point(365, 150));
 			e.Graphics.DrawLine(pen, new Point(431, 0), new Point(431, 150));
 			e.Graphics.DrawLine(pen, new Point(496, 0), new Point(496, 150));
+			pen.Dispose();
 			for(int i = 0; i < Pt1.Count; i++)
 			{
 				picCanvas_DrawSegments(i, e);
@@ -343,6 +348,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					// Each band call appends exactly two entries to Pt1 and Pt2, so band k owns
@@ -372,6 +378,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -395,6 +402,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -415,6 +423,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -425,17 +434,18 @@ namespace AudioMatrisSoftware
 					IsDrawing = true;
 					if(trbFrequency3.Value < 1000)
 					{
-						NewPt1 = new Point((int)(trbFrequency3.Value * 0.3), (int)(150 - (trbBoost3.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency3.Value * 0.3) - ((trbQFact3.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost3.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency3.Value * 0.3) + ((trbQFact3.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost3.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency3.Value * 0.3), (int)(150 - (trbBoost3.Value + 20) * 3f));
 					}
 					else
 					{
-						NewPt1 = new Point((int)(trbFrequency3.Value * 0.0131) + 300, (int)(150 - (trbBoost3.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency3.Value * 0.0131) + 300 - ((trbQFact3.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost3.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency3.Value * 0.0131) + 300 + ((trbQFact3.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost3.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency3.Value * 0.0131) + 300, (int)(150 - (trbBoost3.Value + 20) * 3f));
 					}
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -456,6 +466,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -466,17 +477,18 @@ namespace AudioMatrisSoftware
 					IsDrawing = true;
 					if(trbFrequency4.Value < 1000)
 					{
-						NewPt1 = new Point((int)(trbFrequency4.Value * 0.3), (int)(150 - (trbBoost4.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency4.Value * 0.3) - ((trbQFact4.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost4.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency4.Value * 0.3) + ((trbQFact4.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost4.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency4.Value * 0.3), (int)(150 - (trbBoost4.Value + 20) * 3f));
 					}
 					else
 					{
-						NewPt1 = new Point((int)(trbFrequency4.Value * 0.0131) + 300, (int)(150 - (trbBoost4.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency4.Value * 0.0131) + 300 - ((trbQFact4.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost4.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency4.Value * 0.0131) + 300 + ((trbQFact4.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost4.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency4.Value * 0.0131) + 300, (int)(150 - (trbBoost4.Value + 20) * 3f));
 					}
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -497,6 +509,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -507,17 +520,18 @@ namespace AudioMatrisSoftware
 					IsDrawing = true;
 					if(trbFrequency5.Value < 1000)
 					{
-						NewPt1 = new Point((int)(trbFrequency5.Value * 0.3), (int)(150 - (trbBoost5.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency5.Value * 0.3) - ((trbQFact5.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost5.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency5.Value * 0.3) + ((trbQFact5.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost5.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency5.Value * 0.3), (int)(150 - (trbBoost5.Value + 20) * 3f));
 					}
 					else
 					{
-						NewPt1 = new Point((int)(trbFrequency5.Value * 0.0131) + 300, (int)(150 - (trbBoost5.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency5.Value * 0.0131) + 300 - ((trbQFact5.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost5.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency5.Value * 0.0131) + 300 + ((trbQFact5.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost5.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency5.Value * 0.0131) + 300, (int)(150 - (trbBoost5.Value + 20) * 3f));
 					}
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -538,6 +552,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -548,17 +563,18 @@ namespace AudioMatrisSoftware
 					IsDrawing = true;
 					if(trbFrequency6.Value < 1000)
 					{
-						NewPt1 = new Point((int)(trbFrequency6.Value * 0.3), (int)(150 - (trbBoost6.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency6.Value * 0.3) - ((trbQFact6.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost6.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency6.Value * 0.3) + ((trbQFact6.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost6.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency6.Value * 0.3), (int)(150 - (trbBoost6.Value + 20) * 3f));
 					}
 					else
 					{
-						NewPt1 = new Point((int)(trbFrequency6.Value * 0.0131) + 300, (int)(150 - (trbBoost6.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency6.Value * 0.0131) + 300 - ((trbQFact6.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost6.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency6.Value * 0.0131) + 300 + ((trbQFact6.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost6.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency6.Value * 0.0131) + 300, (int)(150 - (trbBoost6.Value + 20) * 3f));
 					}
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -579,6 +595,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -589,17 +606,18 @@ namespace AudioMatrisSoftware
 					IsDrawing = true;
 					if(trbFrequency7.Value < 1000)
 					{
-						NewPt1 = new Point((int)(trbFrequency7.Value * 0.3), (int)(150 - (trbBoost7.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency7.Value * 0.3)- ((trbQFact7.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost7.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency7.Value * 0.3) + ((trbQFact7.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost7.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency7.Value * 0.3), (int)(150 - (trbBoost7.Value + 20) * 3f));
 					}
 					else
 					{
-						NewPt1 = new Point((int)(trbFrequency7.Value * 0.0131) + 300, (int)(150 - (trbBoost7.Value + 20) * 3f));
-						NewPt2 = new Point((int)(trbFrequency7.Value * 0.0131) + 300 - ((trbQFact7.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost7.Value + 20) * 3f));
+						NewPt1 = new Point((int)(trbFrequency7.Value * 0.0131) + 300 + ((trbQFact7.Value/10 - 20) * 2 - 20), (int)(150 - (trbBoost7.Value + 20) * 3f));
+						NewPt2 = new Point((int)(trbFrequency7.Value * 0.0131) + 300, (int)(150 - (trbBoost7.Value + 20) * 3f));
 					}
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);
@@ -620,6 +638,7 @@ namespace AudioMatrisSoftware
 					picCanvas.Refresh();
 					IsDrawing = false;
 					picCanvas.MouseMove -= picCanvas_MouseMove_Drawing;
+					picCanvas.MouseMove -= picCanvas_MouseMove_NotDown;
 					picCanvas.MouseMove += picCanvas_MouseMove_NotDown;
 					picCanvas.MouseUp -= picCanvas_MouseUp_Drawing;
 					Pt1.Add(NewPt1);

@@ -89,6 +89,14 @@ namespace AudioMatrisSoftware.Tests
                 var window = Open(1, 1);
                 Ui.Enter(Ui.Get<TextBox>(window, "tbBoost1"), "6");
                 Ui.Until(() => AddressMap.LastSent("R", band1[4]) != null);
+
+                // A gain past the slider's 10 dB and a Q under 0.1 are held at those limits.
+                var gain = Ui.Get<TextBox>(window, "tbGain2");
+                Ui.Enter(gain, "15");
+                Assert.Equal("10", gain.Text);
+                var q = Ui.Get<TextBox>(window, "tbQfact5");
+                Ui.Enter(q, "0.05");
+                Assert.Equal("0.1", q.Text);
                 Close(window);
             });
 

@@ -193,8 +193,10 @@ namespace AudioMatrisSoftware.Tests
                 Ui.Get<TextBox>(window, "tbBoost3").Text = "6";
                 Ui.Get<TextBox>(window, "tbGain3").Text = "0";
                 Ui.Enter(Ui.Get<TextBox>(window, "tbFrequency3"), "1000");
+                Ui.Enter(Ui.Get<TextBox>(window, "tbFrequency2"), "loud");
                 window.Close();
             });
+            Assert.Equal(new[] { "Hatalı değer girdiniz.Lütfen yeniden deneyiniz" }, TakeMessages());
 
             filterDto expected = new Filter().Peaking_Filter(48000, 1000, 0, 2, 6);
             DeviceLog.Wait(40);
