@@ -1,5 +1,5 @@
 using System;
-using audioAudioMatrisSoftware.adapter;
+using AudioMatrisSoftware.adapter;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

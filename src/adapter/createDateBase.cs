@@ -1,8 +1,7 @@
 using Finisar.SQLite;
-using AudioMatrisSoftware.adapter;
 using System.IO;
 
-namespace audioAudioMatrisSoftware.adapter
+namespace AudioMatrisSoftware.adapter
 {
     /// <summary>
     /// Builds a new database file and its tables. cStr is set by the base constructor, which runs
