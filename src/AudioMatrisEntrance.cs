@@ -30,7 +30,7 @@ namespace AudioMatrisSoftware
         /// Makes up to 10 passes over the port list. The list is re-read on each pass, so a device
         /// plugged in during the search can still be found.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void AudioMatrisEntrance_Load(object sender, EventArgs e)
         {
             baseAdap baseAdap = new baseAdap();
             baseAdap.testDatabese();
@@ -208,7 +208,7 @@ namespace AudioMatrisSoftware
             this.Controls.Add(this.metroButton1);
             this.Controls.Add(this.metroLabel2);
             this.Name = "AudioMatrisEntrance";
-            this.Load += new EventHandler(this.Form1_Load);
+            this.Load += new EventHandler(this.AudioMatrisEntrance_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -275,7 +275,7 @@ namespace AudioMatrisSoftware
 		/// <summary>
 		/// Sends band 1 with its current controls when the filter type changes, except during load.
 		/// </summary>
-		private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+		private void cbFilterType1_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int cbselect = this.cbFilterType1.SelectedIndex;
 			int freq = this.trbFrequency1.Value;
@@ -1813,7 +1813,7 @@ namespace AudioMatrisSoftware
 			this.cbFilterType1.Name = "cbFilterType1";
 			this.cbFilterType1.Size = new System.Drawing.Size(121, 21);
 			this.cbFilterType1.TabIndex = 15;
-			this.cbFilterType1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+			this.cbFilterType1.SelectedIndexChanged += new System.EventHandler(this.cbFilterType1_SelectedIndexChanged);
 			// 
 			// tbBoost1
 			// 

@@ -899,7 +899,7 @@ namespace AudioMatrisSoftware
         /// Despite its name, this handles band 3's frequency box. It uses the same 20-to-Maximum
         /// clamp as band 2, and the slider range is not reset here.
         /// </summary>
-        private void textBox12_KeyDown(object sender, KeyEventArgs e)
+        private void tbFrequency3_KeyDown(object sender, KeyEventArgs e)
         {
             int Key_control = 0;
             try

@@ -2305,7 +2305,7 @@ namespace AudioMatrisSoftware
             this.tbFrequency3.Size = new System.Drawing.Size(44, 22);
             this.tbFrequency3.TabIndex = 14;
             this.tbFrequency3.TextChanged += new System.EventHandler(this.tbFrequency3_TextChanged);
-            this.tbFrequency3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox12_KeyDown);
+            this.tbFrequency3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbFrequency3_KeyDown);
             // 
             // pictureBox3
             // 

@@ -172,7 +172,7 @@ namespace AudioMatrisSoftware
             0,
             0,
             0});
-            this.nudRms_Right.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.nudRms_Right.ValueChanged += new System.EventHandler(this.nudRms_Right_ValueChanged);
             this.nudDecay_Right.Location = new System.Drawing.Point(19, 68);
             this.nudDecay_Right.Maximum = new decimal(new int[] {
             23,
@@ -215,7 +215,7 @@ namespace AudioMatrisSoftware
             this.Controls.Add(this.groupBox1);
             this.Name = "Limiter";
             this.Text = "Limiter";
-            this.Load += new System.EventHandler(this.Limiter_Load);
+            this.Load += new System.EventHandler(this.NewLimiter_Load);
             ((System.ComponentModel.ISupportInitialize)(this.nudRms_Left)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudDecay_Left)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudThreshold_Left)).EndInit();

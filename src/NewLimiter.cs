@@ -11,7 +11,7 @@ namespace AudioMatrisSoftware
         int inputNum;
         string[] registernames = new string[6];
         /// <summary>
-        /// Nonzero only while Limiter_Load fills the controls, so the ValueChanged handlers neither
+        /// Nonzero only while NewLimiter_Load fills the controls, so the ValueChanged handlers neither
         /// write nor save then.
         /// </summary>
         int load_entrance = 0;
@@ -174,7 +174,7 @@ namespace AudioMatrisSoftware
             su1.AudioMatris_DbSet(sndto);
         }
 
-        private void Limiter_Load(object sender, EventArgs e)
+        private void NewLimiter_Load(object sender, EventArgs e)
         {
             limiterDto sndto = new limiterDto();
             limiterAdap sadap = new limiterAdap();
@@ -255,7 +255,7 @@ namespace AudioMatrisSoftware
         /// <summary>
         /// Right RMS change; it does the same as the left handlers with channel 1.
         /// </summary>
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void nudRms_Right_ValueChanged(object sender, EventArgs e)
         {
             if (load_entrance == 0)
             {

@@ -21,7 +21,7 @@ namespace AudioMatrisSoftware
             this.ClientSize = new System.Drawing.Size(284, 262);
             this.Name = "line";
             this.Text = "line";
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.picCanvas_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.line_Paint);
             this.ResumeLayout(false);
 
         }

@@ -21,7 +21,7 @@ namespace AudioMatrisSoftware
             InitializeComponent();
         }
 
-        private void picCanvas_Paint(object sender, PaintEventArgs e)
+        private void line_Paint(object sender, PaintEventArgs e)
         {
             // Draw the lines.
             for (int i = 0; i < Pt1.Count; i++)

@@ -283,17 +283,17 @@ namespace AudioMatrisSoftware
 
         /// <summary>
         /// Equalizer windows take a zero-based channel as the first argument. This button passes 0,
-        /// btEqLinein_2 passes 1, and metroButton21 passes 3 for the fourth input. The second
+        /// btEqLinein_2 passes 1, and btEqLinein_4 passes 3 for the fourth input. The second
         /// argument is 1 for all of them.
         /// </summary>
-        private void metroButton8_Click_1(object sender, EventArgs e)
+        private void btEqLinein_1_Click(object sender, EventArgs e)
         {
             NewEqualizer newEqualizer = new NewEqualizer(0, 1);
             newEqualizer.Focus();
             newEqualizer.Show();
         }
 
-        private void metroButton21_Click(object sender, EventArgs e)
+        private void btEqLinein_4_Click(object sender, EventArgs e)
         {
             NewEqualizer newEqualizer = new NewEqualizer(3, 1);
             newEqualizer.Focus();
@@ -330,7 +330,7 @@ namespace AudioMatrisSoftware
 
         // VOLUME BUTTONS --------------------------------
 
-        private void metroButton5_Click(object sender, EventArgs e)
+        private void btVlmLineout_1_Click(object sender, EventArgs e)
         {
             // Volume windows use the same zero-based index, 0 to 7, with a second argument of 0.
             // Show is non-modal, so repeated clicks open separate windows.
@@ -391,7 +391,7 @@ namespace AudioMatrisSoftware
 
         // INVERTER BUTTONS -------------
         
-        private void metroButton9_Click(object sender, EventArgs e)
+        private void btInvLineout_1_Click(object sender, EventArgs e)
         {
             // Phase inverter windows take only the zero-based output index, 0 to 7.
             Inverter lineinput_inverter = new Inverter(0);
@@ -511,7 +511,7 @@ namespace AudioMatrisSoftware
 
         #region Monitor_Hoparlor_Select
 
-        private void metroComboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void cbMonitor_Hoparlor_Channel_Select_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 8 writes 0 to the Alg9 mute register, which is the value the mute checkboxes
             // write when checked, and the source mux is left as it was. Indexes 0 to 7 first write

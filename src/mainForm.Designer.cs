@@ -552,7 +552,7 @@ namespace AudioMatrisSoftware
                 cbMonitor_Hoparlor_Channel_Select.Theme = MetroFramework.MetroThemeStyle.Dark;
                 cbMonitor_Hoparlor_Channel_Select.UseCustomBackColor = true;
                 cbMonitor_Hoparlor_Channel_Select.UseSelectable = true;
-                cbMonitor_Hoparlor_Channel_Select.SelectedIndexChanged += new System.EventHandler(this.metroComboBox1_SelectedIndexChanged_1);
+                cbMonitor_Hoparlor_Channel_Select.SelectedIndexChanged += new System.EventHandler(this.cbMonitor_Hoparlor_Channel_Select_SelectedIndexChanged);
                 // 
                 // groupBox19
                 // 
@@ -582,7 +582,7 @@ namespace AudioMatrisSoftware
                 metroButton2.UseCustomForeColor = true;
                 metroButton2.UseSelectable = true;
                 metroButton2.UseStyleColors = true;
-                metroButton2.Click += new System.EventHandler(this.metroButton2_Click_1);
+                metroButton2.Click += new System.EventHandler(this.metroButton2_Click);
                 // 
                 // metroTabPage13
                 // 
@@ -962,7 +962,7 @@ namespace AudioMatrisSoftware
                 btEqLinein_4.UseCustomForeColor = true;
                 btEqLinein_4.UseSelectable = true;
                 btEqLinein_4.UseStyleColors = true;
-                btEqLinein_4.Click += new System.EventHandler(this.metroButton21_Click);
+                btEqLinein_4.Click += new System.EventHandler(this.btEqLinein_4_Click);
                 // 
                 // tbLineName12
                 // 
@@ -1156,7 +1156,7 @@ namespace AudioMatrisSoftware
                 btEqLinein_1.UseCustomForeColor = true;
                 btEqLinein_1.UseSelectable = true;
                 btEqLinein_1.UseStyleColors = true;
-                btEqLinein_1.Click += new System.EventHandler(this.metroButton8_Click_1);
+                btEqLinein_1.Click += new System.EventHandler(this.btEqLinein_1_Click);
                 // 
                 // tbLineName9
                 // 
@@ -1671,7 +1671,7 @@ namespace AudioMatrisSoftware
                 cbLineInputSelectortoLineout.Theme = MetroFramework.MetroThemeStyle.Dark;
                 cbLineInputSelectortoLineout.UseCustomBackColor = true;
                 cbLineInputSelectortoLineout.UseSelectable = true;
-                cbLineInputSelectortoLineout.SelectedIndexChanged += new System.EventHandler(this.cbLineOut1_SelectedIndexChanged);
+                cbLineInputSelectortoLineout.SelectedIndexChanged += new System.EventHandler(this.cbLineInputSelectortoLineout_SelectedIndexChanged);
                 // 
                 // btInvLineout_1
                 // 
@@ -1690,7 +1690,7 @@ namespace AudioMatrisSoftware
                 btInvLineout_1.UseCustomForeColor = true;
                 btInvLineout_1.UseSelectable = true;
                 btInvLineout_1.UseStyleColors = true;
-                btInvLineout_1.Click += new System.EventHandler(this.metroButton9_Click);
+                btInvLineout_1.Click += new System.EventHandler(this.btInvLineout_1_Click);
                 // 
                 // btVlmLineout_1
                 // 
@@ -1709,7 +1709,7 @@ namespace AudioMatrisSoftware
                 btVlmLineout_1.UseCustomForeColor = true;
                 btVlmLineout_1.UseSelectable = true;
                 btVlmLineout_1.UseStyleColors = true;
-                btVlmLineout_1.Click += new System.EventHandler(this.metroButton5_Click);
+                btVlmLineout_1.Click += new System.EventHandler(this.btVlmLineout_1_Click);
                 // 
                 // btEqLineout_1
                 // 
@@ -1728,7 +1728,7 @@ namespace AudioMatrisSoftware
                 btEqLineout_1.UseCustomForeColor = true;
                 btEqLineout_1.UseSelectable = true;
                 btEqLineout_1.UseStyleColors = true;
-                btEqLineout_1.Click += new System.EventHandler(this.metroButton2_Click);
+                btEqLineout_1.Click += new System.EventHandler(this.btEqLineout_1_Click);
                 // 
                 // tbLineName8
                 // 
@@ -1868,7 +1868,7 @@ namespace AudioMatrisSoftware
                 cbLineInputSelectortoLineout_2.Theme = MetroFramework.MetroThemeStyle.Dark;
                 cbLineInputSelectortoLineout_2.UseCustomBackColor = true;
                 cbLineInputSelectortoLineout_2.UseSelectable = true;
-                cbLineInputSelectortoLineout_2.SelectedIndexChanged += new System.EventHandler(this.metroComboBox1_SelectedIndexChanged);
+                cbLineInputSelectortoLineout_2.SelectedIndexChanged += new System.EventHandler(this.cbLineInputSelectortoLineout_2_SelectedIndexChanged);
                 // 
                 // btInvLineout_2
                 // 
@@ -1925,7 +1925,7 @@ namespace AudioMatrisSoftware
                 btEqLineout_2.UseCustomForeColor = true;
                 btEqLineout_2.UseSelectable = true;
                 btEqLineout_2.UseStyleColors = true;
-                btEqLineout_2.Click += new System.EventHandler(this.metroButton8_Click);
+                btEqLineout_2.Click += new System.EventHandler(this.btEqLineout_2_Click);
                 // 
                 // tbLineName7
                 // 
@@ -2942,7 +2942,7 @@ namespace AudioMatrisSoftware
                 this.tbLineName2.UseSelectable = true;
                 this.tbLineName2.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
                 this.tbLineName2.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
-                this.tbLineName2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.metroTextBox2_KeyDown);
+                this.tbLineName2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbLineName2_KeyDown);
                 // 
                 // groupBox10
                 // 

@@ -369,7 +369,7 @@ namespace AudioMatrisSoftware
         }
 
 
-        private void metroButton2_Click_1(object sender, EventArgs e)
+        private void metroButton2_Click(object sender, EventArgs e)
         {
             // Shown modeless, so each click opens another instance.
             BackToFactory backToFactoryForm = new BackToFactory();
@@ -463,7 +463,7 @@ namespace AudioMatrisSoftware
             }
         }
 
-        private void metroTextBox2_KeyDown(object sender, KeyEventArgs e)
+        private void tbLineName2_KeyDown(object sender, KeyEventArgs e)
         {
             inputNumDto inputNumSave = new inputNumDto();
             inputNumAdap inputNumSaveAdapter = new inputNumAdap();

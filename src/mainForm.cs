@@ -479,7 +479,7 @@ namespace AudioMatrisSoftware
 
 
 
-        private void cbLineOut1_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbLineInputSelectortoLineout_SelectedIndexChanged(object sender, EventArgs e)
         {
             inputNumDto inputNumDto = new inputNumDto();
             inputNumAdap inputNumAdap = new inputNumAdap();
@@ -611,7 +611,7 @@ namespace AudioMatrisSoftware
         /// Editor indices are zero-based: line-out 1 opens index 0 and line-out 8 opens index 7.
         /// NewCrossover is numbered the same way.
         /// </summary>
-        private void metroButton2_Click(object sender, EventArgs e)        //line1 equalizer
+        private void btEqLineout_1_Click(object sender, EventArgs e)        //line1 equalizer
         {
             NewEqualizer frm = new NewEqualizer(0, 0);
             frm.Focus();
@@ -623,7 +623,7 @@ namespace AudioMatrisSoftware
 
         }
 
-        private void metroButton8_Click(object sender, EventArgs e)         //line2 equlizer
+        private void btEqLineout_2_Click(object sender, EventArgs e)         //line2 equlizer
         {
             NewEqualizer frm = new NewEqualizer(1, 0);
             frm.Focus();
@@ -742,7 +742,7 @@ namespace AudioMatrisSoftware
         {
         }
 
-        private void metroComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbLineInputSelectortoLineout_2_SelectedIndexChanged(object sender, EventArgs e)
         {
             inputNumDto inputNumDto = new inputNumDto();
             inputNumAdap inputNumAdap = new inputNumAdap();
