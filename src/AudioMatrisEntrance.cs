@@ -62,13 +62,12 @@ namespace AudioMatrisSoftware
                     // settings.PortName.
                     serialPort sp = new serialPort();
                     byte[] sendData = new byte[1024];
-                    byte[] recieveData = new byte[1024];
                     int length = 0;
                     // The probe is the three bytes "$S#", so length is 3 when it is sent.
                     sendData[length++] = ((byte)'$');
                     sendData[length++] = ((byte)'S');
                     sendData[length++] = ((byte)'#');
-                    recieveData = sp.deviceWriteRead(sendData, length);
+                    byte[] recieveData = sp.deviceWriteRead(sendData, length);
                     
                     if (recieveData != null)
                     {
@@ -118,12 +117,11 @@ namespace AudioMatrisSoftware
                     settings.PortOpened = false;
                     serialPort sp = new serialPort();
                     byte[] sendData = new byte[1024];
-                    byte[] recieveData = new byte[1024];
                     int length = 0;
                     sendData[length++] = ((byte)'$');
                     sendData[length++] = ((byte)'S');
                     sendData[length++] = ((byte)'#');
-                    recieveData = sp.deviceWriteRead(sendData, length);
+                    byte[] recieveData = sp.deviceWriteRead(sendData, length);
                     if (recieveData != null)
                     {
                         if (recieveData[0] == 0x06)

@@ -832,11 +832,10 @@ namespace AudioMatrisSoftware
             byte[] frame = new byte[1024];
 
             /** wifi packet oluşturuluyor **/
-            byte[] arr = new byte[20];
             int k = 0;
             // The command is wrapped as '$' + AT text + CRLF + '*'. Only the first k bytes of the
             // 1024-byte frame are sent.
-            arr = Encoding.UTF8.GetBytes("$AT+CWLAP\r\n*");
+            byte[] arr = Encoding.UTF8.GetBytes("$AT+CWLAP\r\n*");
             for (int i = 0; i < arr.Length; i++)
             {
 
@@ -851,8 +850,7 @@ namespace AudioMatrisSoftware
             // packetError is left at -1.
             while (packetError-- > 0)
             {
-                byte[] ret_data = new byte[1024];
-                ret_data = port.deviceWriteRead_timeout(frame, k, 1000);
+                byte[] ret_data = port.deviceWriteRead_timeout(frame, k, 1000);
                 
 
                 if (ret_data != null){
@@ -967,12 +965,11 @@ namespace AudioMatrisSoftware
             /** wifi packet oluşturuluyor **/
             byte[] frame = new byte[1024];
 
-            byte[] arr = new byte[20];
             int k = 0;
             // If deger is still null, string concatenation turns it into an empty SSID. The
             // encoded command must fit in the 1024-byte frame, or the copy below throws
             // IndexOutOfRangeException.
-            arr = Encoding.UTF8.GetBytes("$AT+CWJAP=\"" + escapeAtParameter(deger) + "\",\"" + escapeAtParameter(tbWifiPassword.Text) + "\"\r\n*");
+            byte[] arr = Encoding.UTF8.GetBytes("$AT+CWJAP=\"" + escapeAtParameter(deger) + "\",\"" + escapeAtParameter(tbWifiPassword.Text) + "\"\r\n*");
             for (int i = 0; i < arr.Length; i++)
             {
 
@@ -982,9 +979,8 @@ namespace AudioMatrisSoftware
             int packetError = 5;
             while (packetError-- >0)
             {
-                byte[] ret_data = new byte[1024];
                
-                    ret_data = port.deviceWriteRead_timeout_for_10_sec(frame, k, 10000);
+                    byte[] ret_data = port.deviceWriteRead_timeout_for_10_sec(frame, k, 10000);
 
                     // Any non-null reply counts as success, and its content is not examined.
                     // timer1 is then started with timer1_counter set to 2.

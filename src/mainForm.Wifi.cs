@@ -53,11 +53,10 @@ namespace AudioMatrisSoftware
             serialPort sP = new serialPort();
 
             byte[] sendBuffer = new byte[1024];
-            byte[] tempBuffer = new byte[20];
             int i = 0;
             // The frame is '$', the AT command, CR LF, then '*'. i ends equal to the encoded
             // length and is passed with the 1024-byte buffer as the byte count.
-            tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CWQAP\r\n*");
+            byte[] tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CWQAP\r\n*");
 
             for (int j = 0; j < tempBuffer.Length; j++)
             {
@@ -70,10 +69,9 @@ namespace AudioMatrisSoftware
             // back null.
             while (retry-- > 0)
             {
-                byte[] recivedData = new byte[1024];
 
 
-                recivedData = sP.deviceWriteRead(sendBuffer, i);
+                byte[] recivedData = sP.deviceWriteRead(sendBuffer, i);
 
                 // Any non-null reply ends the loop; its content is not examined.
                 if (recivedData != null)
@@ -103,9 +101,8 @@ namespace AudioMatrisSoftware
             serialPort sP = new serialPort();
 
             byte[] sendBuffer = new byte[1024];
-            byte[] tempBuffer = new byte[20];
             int i = 0;
-            tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CIPSTA?\r\n*");
+            byte[] tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CIPSTA?\r\n*");
 
             for (int j = 0; j < tempBuffer.Length; j++)
             {
@@ -115,11 +112,10 @@ namespace AudioMatrisSoftware
             int retry = 5;
             while (retry-- > 0)
             {
-                byte[] recivedData = new byte[1024];
                 string output;
 
                 // This poll passes 2000 as the timeout, twice the 1000 used by the other queries.
-                recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 2000);
+                byte[] recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 2000);
 
                 if (recivedData != null)
                 {
@@ -148,9 +144,8 @@ namespace AudioMatrisSoftware
             serialPort sP = new serialPort();
 
             byte[] sendBuffer = new byte[1024];
-            byte[] tempBuffer = new byte[20];
             int i = 0;
-            tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CWJAP?\r\n*");
+            byte[] tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CWJAP?\r\n*");
 
             for (int j = 0; j < tempBuffer.Length; j++)
             {
@@ -160,10 +155,9 @@ namespace AudioMatrisSoftware
             int retry = 5;
             while (retry-- > 0)
             {
-                byte[] recivedData = new byte[1024];
                 string output;
 
-                recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
+                byte[] recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
 
                 if (recivedData != null)
                 {
@@ -185,7 +179,7 @@ namespace AudioMatrisSoftware
                         try
                         {
                             string[] subArr = arr[1].Split(new string[] { "\"", "\"," }, StringSplitOptions.None);
-                            mlShowNetwork.Text = subArr[1].ToString();
+                            mlShowNetwork.Text = subArr[1];
                         }
                         catch
                         {
@@ -223,9 +217,8 @@ namespace AudioMatrisSoftware
         {
             serialPort sP = new serialPort();
             byte[] sendBuffer = new byte[1024];
-            byte[] tempBuffer = new byte[20];
             int i = 0;
-            tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CWMODE=3\r\n*");
+            byte[] tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CWMODE=3\r\n*");
 
 
             for (int j = 0; j < tempBuffer.Length; j++)
@@ -236,10 +229,9 @@ namespace AudioMatrisSoftware
             int retry = 5;
             while (retry-- > 0)
             {
-                byte[] recivedData = new byte[1024];
                 string output;
 
-                recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
+                byte[] recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
                 if (recivedData != null)
                 {
 
@@ -273,9 +265,8 @@ namespace AudioMatrisSoftware
         {
             serialPort sP = new serialPort();
             byte[] sendBuffer = new byte[1024];
-            byte[] tempBuffer = new byte[20];
             int i = 0;
-            tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CIPMODE=0\r\n*");
+            byte[] tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CIPMODE=0\r\n*");
 
 
             for (int j = 0; j < tempBuffer.Length; j++)
@@ -285,10 +276,9 @@ namespace AudioMatrisSoftware
             int retry = 5;
             while (retry-- > 0)
             {
-                byte[] recivedData = new byte[1024];
                 string output;
 
-                recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
+                byte[] recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
                 if (recivedData != null)
                 {
 
@@ -317,9 +307,8 @@ namespace AudioMatrisSoftware
         {
             serialPort sP = new serialPort();
             byte[] sendBuffer = new byte[1024];
-            byte[] tempBuffer = new byte[20];
             int i = 0;
-            tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CIPMUX=1\r\n*");
+            byte[] tempBuffer = System.Text.Encoding.UTF8.GetBytes("$AT+CIPMUX=1\r\n*");
 
 
             for (int j = 0; j < tempBuffer.Length; j++)
@@ -330,10 +319,9 @@ namespace AudioMatrisSoftware
             int retry = 5;
             while (retry-- > 0)
             {
-                byte[] recivedData = new byte[1024];
                 string output;
 
-                recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
+                byte[] recivedData = sP.deviceWriteRead_timeout(sendBuffer, i, 1000);
                 if (recivedData != null)
                 {
 
@@ -457,7 +445,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 8;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout_8.SelectedIndex;
-                inputNumSave.lineName = tbLineName1.Text.ToString();
+                inputNumSave.lineName = tbLineName1.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -472,7 +460,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 7;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout_7.SelectedIndex;
-                inputNumSave.lineName = tbLineName2.Text.ToString();
+                inputNumSave.lineName = tbLineName2.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -487,7 +475,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 6;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout_6.SelectedIndex;
-                inputNumSave.lineName = tbLineName3.Text.ToString();
+                inputNumSave.lineName = tbLineName3.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -502,7 +490,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 5;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout_5.SelectedIndex;
-                inputNumSave.lineName = tbLineName4.Text.ToString();
+                inputNumSave.lineName = tbLineName4.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -517,7 +505,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 4;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout_4.SelectedIndex;
-                inputNumSave.lineName = tbLineName5.Text.ToString();
+                inputNumSave.lineName = tbLineName5.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -532,7 +520,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 3;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout_3.SelectedIndex;
-                inputNumSave.lineName = tbLineName6.Text.ToString();
+                inputNumSave.lineName = tbLineName6.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -547,7 +535,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 2;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout_2.SelectedIndex;
-                inputNumSave.lineName = tbLineName7.Text.ToString();
+                inputNumSave.lineName = tbLineName7.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -562,7 +550,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 1;
                 inputNumSave.inputNum = cbLineInputSelectortoLineout.SelectedIndex;
-                inputNumSave.lineName = tbLineName8.Text.ToString();
+                inputNumSave.lineName = tbLineName8.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -579,7 +567,7 @@ namespace AudioMatrisSoftware
                 // routing selector read.
                 inputNumSave.channelNum = 9;
                 inputNumSave.inputNum = 0;
-                inputNumSave.lineName = tbLineName9.Text.ToString();
+                inputNumSave.lineName = tbLineName9.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -594,7 +582,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 10;
                 inputNumSave.inputNum = 0;
-                inputNumSave.lineName = tbLineName10.Text.ToString();
+                inputNumSave.lineName = tbLineName10.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -609,7 +597,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 11;
                 inputNumSave.inputNum = 0;
-                inputNumSave.lineName = tbLineName11.Text.ToString();
+                inputNumSave.lineName = tbLineName11.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -624,7 +612,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 12;
                 inputNumSave.inputNum = 0;
-                inputNumSave.lineName = tbLineName12.Text.ToString();
+                inputNumSave.lineName = tbLineName12.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -639,7 +627,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 13;
                 inputNumSave.inputNum = 0;
-                inputNumSave.lineName = tbLineName13.Text.ToString();
+                inputNumSave.lineName = tbLineName13.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }
@@ -654,7 +642,7 @@ namespace AudioMatrisSoftware
             {
                 inputNumSave.channelNum = 14;
                 inputNumSave.inputNum = 0;
-                inputNumSave.lineName = tbLineName14.Text.ToString();
+                inputNumSave.lineName = tbLineName14.Text;
 
                 inputNumSaveAdapter.saveData(inputNumSave);
             }

@@ -323,9 +323,8 @@ namespace AudioMatrisSoftware
             int i = 5;
             while (i-- > 0)
             {
-                byte[] receive = new byte[1024];
 
-                receive = serialPort.deviceWriteRead(sample, sample_length);
+                byte[] receive = serialPort.deviceWriteRead(sample, sample_length);
 
                 if (receive == null)
                 {
@@ -376,9 +375,8 @@ namespace AudioMatrisSoftware
             int i = 5;
             while (i-- > 0)
             {
-                byte[] receive = new byte[1024];
 
-                receive = serialPort.deviceWriteRead(sample, sample_length);
+                byte[] receive = serialPort.deviceWriteRead(sample, sample_length);
 
                 if ((receive != null) && (receive[0] == 0x05))
                 {
@@ -415,9 +413,8 @@ namespace AudioMatrisSoftware
             int i = 5;
             while (i-- > 0)
             {
-                byte[] receive = new byte[1024];
 
-                receive = serialPort.deviceWriteRead(sample, sample_length);
+                byte[] receive = serialPort.deviceWriteRead(sample, sample_length);
 
                 if ((receive != null) && (receive[0] == 0x05))
                 {
@@ -458,9 +455,8 @@ namespace AudioMatrisSoftware
             i = 5;
             while (i-- > 0)
             {
-                byte[] receive = new byte[1024];
 
-                receive = serialPort.deviceWriteRead(sample, sample_length);
+                byte[] receive = serialPort.deviceWriteRead(sample, sample_length);
 
                 if ((receive != null) && (receive[0] == 0x05))
                 {

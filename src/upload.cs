@@ -120,8 +120,7 @@ namespace AudioMatrisSoftware
             // as success.
             while (counter-- > 0)
             {
-                byte[] rBuffer = new byte[1024];
-                rBuffer = prs.deviceWriteRead(buffer, i);
+                byte[] rBuffer = prs.deviceWriteRead(buffer, i);
                 if (rBuffer != null && rBuffer[0] == 5)
                 {
                     return 1;
@@ -156,8 +155,7 @@ namespace AudioMatrisSoftware
             int sayac = 5;
             while (sayac-- > 0)
             {
-                byte[] rBuffer = new byte[1024];
-                rBuffer = prs.deviceWriteRead(buffer, i);
+                byte[] rBuffer = prs.deviceWriteRead(buffer, i);
                 if (rBuffer != null && rBuffer[0] == 5)
                 {
                     break;
@@ -207,8 +205,7 @@ namespace AudioMatrisSoftware
              sayac = 5;
             while (sayac-- > 0)
             {
-                byte[] rBuffer = new byte[1024];
-                rBuffer = prs.deviceWriteRead(buffer, i);
+                byte[] rBuffer = prs.deviceWriteRead(buffer, i);
                 if (rBuffer != null && rBuffer[0] == 5)
                 {
                     break;

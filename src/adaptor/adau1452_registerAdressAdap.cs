@@ -54,7 +54,6 @@ namespace AudioMatrisSoftware.adaptor
 
            try
            {
-               dtolist.Clear();
                baseAdap bAadap = new baseAdap();
                String sql = "Select * from adau1452_address order by id asc";
                SQLiteDataReader dReader = bAadap.getReader(sql);
@@ -84,7 +83,6 @@ namespace AudioMatrisSoftware.adaptor
             {
                  
 
-                adau1452_registerAddressDto outDto = new adau1452_registerAddressDto();
                 int flag = 0;
                 baseAdap bAadap = new baseAdap();
                 // The existence test matches on the name, the key the update uses.
@@ -104,13 +102,11 @@ namespace AudioMatrisSoftware.adaptor
                
                 if (flag == 1)
                 {
-                    sql = string.Empty;
                     sql = string.Format("update adau1452_address set address = '{0}' where name = '{1}' ", inDto.address, util.sqlText(inDto.name));
                     return bAadap.execuete_scaler(sql);
                 }
                 else
                 {
-                    sql = string.Empty;
                     sql = string.Format("insert into adau1452_address (name,address) values('{0}','{1}')", util.sqlText(inDto.name), inDto.address);
                     return bAadap.execuete_scaler(sql);
                 }
@@ -127,8 +123,7 @@ namespace AudioMatrisSoftware.adaptor
        public void deleteAddressData()
        {
            baseAdap bAadap = new baseAdap();
-           string sql = string.Empty;
-           sql = string.Format("delete from adau1452_address;");
+           string sql = "delete from adau1452_address;";
            bAadap.execuete_scaler(sql);
        }
     }

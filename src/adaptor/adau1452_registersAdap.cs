@@ -55,7 +55,6 @@ namespace AudioMatrisSoftware.adaptor
 
            try
            {
-               dtolist.Clear();
                baseAdap bAadap = new baseAdap();
                String sql = "Select * from adau1452_registers order by id asc";
                SQLiteDataReader dReader = bAadap.getReader(sql);
@@ -108,13 +107,11 @@ namespace AudioMatrisSoftware.adaptor
                
                 if (flag == 1)
                 {
-                    sql = string.Empty;
                     sql = string.Format("update adau1452_registers set data = '{0}' , length = {1}  where address = {2}", inDto.data, inDto.length, inDto.address);
                     flag = bAadap.execuete_scaler(sql);
                 }
                 else
                 {
-                    sql = string.Empty;
                     sql = string.Format("insert into adau1452_registers (address,length,data) values('{0}','{1}','{2}')", inDto.address, inDto.length, inDto.data);
                     flag = bAadap.execuete_scaler(sql);
                 }
@@ -132,8 +129,7 @@ namespace AudioMatrisSoftware.adaptor
        public void deleteAddressData()
        {
            baseAdap bAadap = new baseAdap();
-           string sql = string.Empty;
-           sql = string.Format("delete from adau1452_registers;");
+           string sql = "delete from adau1452_registers;";
            bAadap.execuete_scaler(sql);
        }
 

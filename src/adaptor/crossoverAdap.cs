@@ -63,7 +63,6 @@ namespace AudioMatrisSoftware.adaptor
 
              try
              {
-                 outDto.Clear();
                  baseAdap bAadap = new baseAdap();
                  String sql = "Select * from crossover order by id asc";
                  SQLiteDataReader dReader = bAadap.getReader(sql);
@@ -101,8 +100,6 @@ namespace AudioMatrisSoftware.adaptor
          {
              try
              {                
-                crossoverDto outDto = new crossoverDto();
-                 
                  int flag = 0;
                  baseAdap bAadap = new baseAdap();
                  // The existence check uses the same key as the update's where clause. Text fields
@@ -129,13 +126,11 @@ namespace AudioMatrisSoftware.adaptor
                  // high_low unchanged.
                  if (flag == 1)
                  {
-                     sql = string.Empty;
                      sql = string.Format("update crossover set enable_disable = '{0}' , filterType = '{1}' , corfrequency = '{2}' , gain = '{3}' , polarity = '{4}' , rb_high_or_low = '{5}' , left_or_right = '{6}' where inputNum = '{7}' and  high_low='{8}'", inDto.enable_disable, inDto.filterType, util.sqlText(inDto.corfrequency), util.sqlText(inDto.gain), inDto.polarity, inDto.rb_high_or_low, inDto.left_or_right, inDto.inputNum, inDto.high_low);
                      return bAadap.execuete_scaler(sql);
                  }
                  else
                  {
-                     sql = string.Empty;
                      sql = string.Format("insert into crossover (inputNum,high_low,enable_disable,filterType,corfrequency,gain,polarity,rb_high_or_low,left_or_right) values('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", inDto.inputNum, inDto.high_low, inDto.enable_disable, inDto.filterType, util.sqlText(inDto.corfrequency), util.sqlText(inDto.gain), inDto.polarity, inDto.rb_high_or_low, inDto.left_or_right);
                      return bAadap.execuete_scaler(sql);
                  }
@@ -152,8 +147,7 @@ namespace AudioMatrisSoftware.adaptor
           public void deleteAllData()
          {
              baseAdap bAadap = new baseAdap();
-             string sql = string.Empty;
-             sql = string.Format("delete from crossover;");
+             string sql = "delete from crossover;";
              bAadap.execuete_scaler(sql);
          }
 

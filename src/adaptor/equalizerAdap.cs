@@ -38,7 +38,6 @@ namespace AudioMatrisSoftware.adaptor
                      outDto.qFactor = dReader["qFactor"].ToString();
                      outDto.boast = dReader["boast"].ToString();
                      outDto.gain = dReader["gain"].ToString();
-                     string s1 = dReader["enable_disable"].ToString();
                      // A NULL column comes back as DBNull, whose ToString() is empty, so this test
                      // maps both NULL and empty enable_disable to 0. bypass below is handled the
                      // same way.
@@ -69,7 +68,6 @@ namespace AudioMatrisSoftware.adaptor
 
              try
              {
-                 outDto.Clear();
                  baseAdap bAadap = new baseAdap();
                  String sql = "Select * from equalizer order by id asc";
                  SQLiteDataReader dReader = bAadap.getReader(sql);
@@ -112,8 +110,6 @@ namespace AudioMatrisSoftware.adaptor
          {
              try
              {
-                 equalizerDto outDto = new equalizerDto();
-                 
                  int flag = 0;
                  baseAdap bAadap = new baseAdap();
                  string sql = "Select * from equalizer where outNum=" + inDto.outNum.ToString() + " and left_right=" + inDto.left_right.ToString() + " and filterNum=" + inDto.filterNum.ToString();
@@ -136,7 +132,6 @@ namespace AudioMatrisSoftware.adaptor
 
                  if (flag == 1)
                  {
-                     sql = string.Empty;
                      // The update rewrites all setting columns and leaves the three key columns
                      // alone. Text values go through sqlText.
                      sql = string.Format("update equalizer set filterType = '{0}' , frequency = '{1}' , qFactor = '{2}' , boast = '{3}' , gain = '{4}' , enable_disable = '{5}' , bypass = '{6}' where outNum = '{7}' and  left_right='{8}' and filterNum='{9}'", inDto.filterType, util.sqlText(inDto.frequency), util.sqlText(inDto.qFactor), util.sqlText(inDto.boast), util.sqlText(inDto.gain), inDto.enable_disable, inDto.bypass, inDto.outNum, inDto.left_right, inDto.filterNum);
@@ -144,7 +139,6 @@ namespace AudioMatrisSoftware.adaptor
                  }
                  else
                  {
-                     sql = string.Empty;
                      sql = string.Format("insert into equalizer (outNum,left_right,filterNum,filterType,frequency,qFactor,boast,gain,enable_disable,bypass) values('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}')", inDto.outNum, inDto.left_right, inDto.filterNum, inDto.filterType, util.sqlText(inDto.frequency), util.sqlText(inDto.qFactor), util.sqlText(inDto.boast), util.sqlText(inDto.gain), inDto.enable_disable, inDto.bypass);
                      bAadap.execuete_scaler(sql);
                  }
@@ -160,8 +154,7 @@ namespace AudioMatrisSoftware.adaptor
           public void deleteAllData()
          {
              baseAdap bAadap = new baseAdap();
-             string sql = string.Empty;
-             sql = string.Format("delete from equalizer;");
+             string sql = "delete from equalizer;";
              bAadap.execuete_scaler(sql);
          }
     }

@@ -58,7 +58,6 @@ namespace AudioMatrisSoftware.adaptor
             {
 
                
-                data.Clear();
 
                 baseAdap adap = new baseAdap();
                 string query = "Select * from inputNum order by id asc";
@@ -115,13 +114,11 @@ namespace AudioMatrisSoftware.adaptor
                 
                 if (counter == 1)
                 {
-                    query = string.Empty;
                     query = string.Format("update inputNum set inputNum = '{0}',lineName = '{1}'  where channelNum = '{2}' ", inDto.inputNum, escape(inDto.lineName), inDto.channelNum);
                     adap.execuete_scaler(query);
                 }
                 else
                 {
-                    query = string.Empty;
                     query = string.Format("insert into inputNum (channelNum,inputNum,lineName) values('{0}','{1}','{2}')", inDto.channelNum, inDto.inputNum, escape(inDto.lineName));
                     adap.execuete_scaler(query);
                 }
@@ -137,8 +134,7 @@ namespace AudioMatrisSoftware.adaptor
         public void deleteAllData()
         {
             baseAdap adap = new baseAdap();
-            string query = string.Empty;
-            query = string.Format("delete from inputNum;");
+            string query = "delete from inputNum;";
             adap.execuete_scaler(query);
         }
 

@@ -59,7 +59,6 @@ namespace AudioMatrisSoftware.adaptor
             {
 
                
-                data.Clear();
 
                 baseAdap adap = new baseAdap();
                 string query = "Select * from inverter order by id asc";
@@ -116,13 +115,11 @@ namespace AudioMatrisSoftware.adaptor
                 
                 if (counter == 1)
                 {
-                    query = string.Empty;
                     query = string.Format("update inverter set enable_disable = '{0}'  where inputNum = '{1}' and  left_or_right='{2}' ", inDto.enable_disable, inDto.inputNum, inDto.left_or_right);
                     adap.execuete_scaler(query);
                 }
                 else
                 {
-                    query = string.Empty;
                     query = string.Format("insert into inverter (inputNum,left_or_right,enable_disable) values('{0}','{1}','{2}')", inDto.inputNum, inDto.left_or_right, inDto.enable_disable);
                     adap.execuete_scaler(query);
                 }
@@ -138,8 +135,7 @@ namespace AudioMatrisSoftware.adaptor
         public void deleteAllData()
         {
             baseAdap adap = new baseAdap();
-            string query = string.Empty;
-            query = string.Format("delete from inverter;");
+            string query = "delete from inverter;";
             adap.execuete_scaler(query);
         }
     }

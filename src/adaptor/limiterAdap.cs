@@ -64,7 +64,6 @@ namespace AudioMatrisSoftware.adaptor
             {
 
                
-                data.Clear();
 
                 baseAdap adap = new baseAdap();
                 string query = "Select * from limiter order by id asc";
@@ -127,7 +126,6 @@ namespace AudioMatrisSoftware.adaptor
                 
                 if (counter == 1)
                 {
-                    query = string.Empty;
                     // Only the three text settings pass through escape. The numeric fields are
                     // formatted as they are.
                     query = string.Format("update limiter set rms_tc = '{0}' , decay = '{1}' , threshold = '{2}' , enable_disable = '{3}'  where inputNum = '{4}' and  left_or_right='{5}' ", escape(inDto.rms_tc), escape(inDto.decay), escape(inDto.threshold), inDto.enable_disable, inDto.inputNum, inDto.left_or_right);
@@ -135,7 +133,6 @@ namespace AudioMatrisSoftware.adaptor
                 }
                 else
                 {
-                    query = string.Empty;
                     query = string.Format("insert into limiter (inputNum,left_or_right,rms_tc,decay,threshold,enable_disable) values('{0}','{1}','{2}','{3}','{4}','{5}')", inDto.inputNum, inDto.left_or_right,escape(inDto.rms_tc),escape(inDto.decay),escape(inDto.threshold),inDto.enable_disable);
                     adap.execuete_scaler(query);
                 }
@@ -151,8 +148,7 @@ namespace AudioMatrisSoftware.adaptor
         public void deleteAllData()
         {
             baseAdap adap = new baseAdap();
-            string query = string.Empty;
-            query = string.Format("delete from limiter;");
+            string query = "delete from limiter;";
             adap.execuete_scaler(query);
         }
 

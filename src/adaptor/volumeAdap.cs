@@ -60,7 +60,6 @@ namespace AudioMatrisSoftware.adaptor
             {
 
                
-                data.Clear();
 
                 baseAdap adap = new baseAdap();
                 string query = "Select * from volume order by id asc";
@@ -117,7 +116,6 @@ namespace AudioMatrisSoftware.adaptor
                 
                 if (counter == 1)
                 {
-                    query = string.Empty;
                     // value is kept as text, so it is escaped. The key fields are numbers and are
                     // formatted directly.
                     query = string.Format("update volume set value = '{0}'  where inputNum = '{1}' and  in_or_out='{2}' ", escape(inDto.value),inDto.inputNum, inDto.in_or_out);
@@ -125,7 +123,6 @@ namespace AudioMatrisSoftware.adaptor
                 }
                 else
                 {
-                    query = string.Empty;
                     query = string.Format("insert into volume (inputNum,in_or_out,value) values('{0}','{1}','{2}')", inDto.inputNum, inDto.in_or_out, escape(inDto.value));
                     adap.execuete_scaler(query);
                 }
@@ -141,8 +138,7 @@ namespace AudioMatrisSoftware.adaptor
         public void deleteAllData()
         {
             baseAdap adap = new baseAdap();
-            string query = string.Empty;
-            query = string.Format("delete from volume;");
+            string query = "delete from volume;";
             adap.execuete_scaler(query);
         }
 

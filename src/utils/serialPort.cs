@@ -38,7 +38,6 @@ namespace AudioMatrisSoftware.utils
         {
 
             int execFlag = 25;
-            byte[] tempBuff= new byte[1024];
             byte[] buff = new byte[1024];
             int i = 0;
             ComPort.Write(buf,0,bufCount);
@@ -46,7 +45,7 @@ namespace AudioMatrisSoftware.utils
             while (execFlag-- > 0)
             {
                 Thread.Sleep(1);
-                tempBuff = dataReceive();
+                byte[] tempBuff = dataReceive();
                 Array.Copy(tempBuff, 0, buff, i, tempBuff.Length);
                 i += tempBuff.Length;
                 if (i > 0)
@@ -71,7 +70,6 @@ namespace AudioMatrisSoftware.utils
         {
 
             int execFlag = timeout_ms;
-            byte[] tempBuff = new byte[1024];
             byte[] buff = new byte[1024];
             int i = 0;
             ComPort.Write(buf, 0, bufCount);
@@ -79,7 +77,7 @@ namespace AudioMatrisSoftware.utils
             while (execFlag-- > 0)
             {
                 Thread.Sleep(1);
-                tempBuff = dataReceive();
+                byte[] tempBuff = dataReceive();
                 Array.Copy(tempBuff, 0, buff, i, tempBuff.Length);
                 i += tempBuff.Length;
                 if (i > 0)
@@ -103,7 +101,6 @@ namespace AudioMatrisSoftware.utils
         {
 
             int execFlag = timeout_ms;
-            byte[] tempBuff = new byte[1024];
             byte[] buff = new byte[1024];
             int i = 0;
             ComPort.Write(buf, 0, bufCount);
@@ -111,7 +108,7 @@ namespace AudioMatrisSoftware.utils
             while (execFlag-- > 0)
             {
                 Thread.Sleep(1);
-                tempBuff = dataReceive();
+                byte[] tempBuff = dataReceive();
                 Array.Copy(tempBuff, 0, buff, i, tempBuff.Length);
                 i += tempBuff.Length;
                 if (i > 0)
@@ -143,17 +140,13 @@ namespace AudioMatrisSoftware.utils
                     ComPort.PortName = settings.PortName;
                     ComPort.BaudRate = 115200;
                     ComPort.DataBits = 8;
-                    ComPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");
-                    ComPort.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
+                    ComPort.StopBits = StopBits.One;
+                    ComPort.Parity = Parity.None;
                     ComPort.Open();
                     settings.PortOpened = true;
                 }
 
-                byte [] dataReadBack;
-
-                dataReadBack = sendData2Serial(wrData, length);
-
-                return dataReadBack;
+                return sendData2Serial(wrData, length);
 
 
             }
@@ -180,17 +173,13 @@ namespace AudioMatrisSoftware.utils
                     ComPort.PortName = settings.PortName;
                     ComPort.BaudRate = 115200;
                     ComPort.DataBits = 8;
-                    ComPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");
-                    ComPort.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
+                    ComPort.StopBits = StopBits.One;
+                    ComPort.Parity = Parity.None;
                     ComPort.Open();
                     settings.PortOpened = true;
                 }
 
-                byte[] dataReadBack;
-
-                dataReadBack = sendData2Serial_timeout_ms(wrData, length, timeout_ms);
-
-                return dataReadBack;
+                return sendData2Serial_timeout_ms(wrData, length, timeout_ms);
 
 
             }
@@ -215,17 +204,13 @@ namespace AudioMatrisSoftware.utils
                     ComPort.PortName = settings.PortName;
                     ComPort.BaudRate = 115200;
                     ComPort.DataBits = 8;
-                    ComPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");
-                    ComPort.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
+                    ComPort.StopBits = StopBits.One;
+                    ComPort.Parity = Parity.None;
                     ComPort.Open();
                     settings.PortOpened = true;
                 }
 
-                byte[] dataReadBack;
-
-                dataReadBack = sendData2Serial_timeout_for_10_ms(wrData, length, timeout_ms);
-
-                return dataReadBack;
+                return sendData2Serial_timeout_for_10_ms(wrData, length, timeout_ms);
 
 
             }
@@ -252,17 +237,16 @@ namespace AudioMatrisSoftware.utils
                     ComPort.PortName = settings.PortName;
                     ComPort.BaudRate = 115200;
                     ComPort.DataBits = 8;
-                    ComPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");
-                    ComPort.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
+                    ComPort.StopBits = StopBits.One;
+                    ComPort.Parity = Parity.None;
                     ComPort.Open();
                     settings.PortOpened = true;
                 }
 
                 ComPort.Write(wrData, 0, length);
-                byte[] dataReadBack = new byte[100];
                 // Consumes bytes already buffered right after the write, so they do not reach the
                 // next read.
-                dataReadBack = dataReceive();
+                dataReceive();
                 return 1;
 
             }
