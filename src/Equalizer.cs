@@ -165,7 +165,6 @@ namespace AudioMatrisSoftware
 				// read cbLeftRight.SelectedIndex.
 				this.cbLeftRight.SelectedIndex = input_or_output;
 
-				dto.equalizerDto dt = new dto.equalizerDto();
 				adaptor.equalizerAdap ap = new adaptor.equalizerAdap();
 				load_entrance = 1;
 
@@ -173,7 +172,7 @@ namespace AudioMatrisSoftware
 				// when it lies outside that trackbar's Minimum..Maximum. The range is -10..20000
 				// for bands 1 to 4 and 0..20000 for bands 5 to 7, until a scroll resets Minimum to
 				// 0.
-				dt = ap.getData(this.inputNum,this.cbLeftRight.SelectedIndex, 1); //Getting filter setting from database.
+				dto.equalizerDto dt = ap.getData(this.inputNum,this.cbLeftRight.SelectedIndex, 1); //Getting filter setting from database.
 
 				this.cbFilterType1.SelectedIndex = dt.filterType;
 				// A null frequency puts the trackbar at 0. Convert.ToInt16 of a null string also

@@ -119,10 +119,9 @@ namespace AudioMatrisSoftware
             registernames[0] = "EQS300Invert" + inverter.ToString() + ".invert";
             adau1452_registersDto dto = new adau1452_registersDto();
             adau1452_registerAdressAdap adap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto1 = new adau1452_registerAddressDto();
             util util = new util();
 
-            dto1 = adap.getAddress(registernames[0]);
+            adau1452_registerAddressDto dto1 = adap.getAddress(registernames[0]);
             dto.address = dto1.address;
             dto.length = 4;
             dto.data = invert_enable_disable;
@@ -142,9 +141,8 @@ namespace AudioMatrisSoftware
         /// </summary>
         private void Inverter_Load(object sender, EventArgs e)
         {
-            inverterDto dto = new inverterDto();
             inverterAdap adap = new inverterAdap();
-            dto = adap.getData(inputNum, 0);
+            inverterDto dto = adap.getData(inputNum, 0);
             int invert_enable_disable = dto.enable_disable;
             if (invert_enable_disable == 1)
             {

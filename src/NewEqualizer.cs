@@ -112,13 +112,12 @@ namespace AudioMatrisSoftware
         private void NewEqualizer_Load(object sender, EventArgs e)
         {
 
-            dto.equalizerDto dataDto = new dto.equalizerDto();
             adaptor.equalizerAdap adapter = new adaptor.equalizerAdap();
             // Must be set before any SelectedIndex or Value assignment below, because those raise
             // change events.
             load_entrance = 1;
 
-            dataDto = adapter.getData(inputNum, input_or_output, 1);
+            dto.equalizerDto dataDto = adapter.getData(inputNum, input_or_output, 1);
             // This first enable state is overwritten at the end of the method by band 7's record,
             // so band 7's stored flag is the one that stays.
             if (dataDto.enable_disable == 1)

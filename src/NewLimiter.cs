@@ -95,10 +95,9 @@ namespace AudioMatrisSoftware
             double value = Math.Abs(1 - Math.Pow(10, (double)((left_or_right == 0 ? nudRms_Left.Value : nudRms_Right.Value) / 480000)));
             adau1452_registersDto sndto = new adau1452_registersDto();
             adau1452_registerAdressAdap sadap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto sndto_b = new adau1452_registerAddressDto();
             util su = new util();
             util su1 = new util();
-            sndto_b = sadap.getAddress(registernames[0]);
+            adau1452_registerAddressDto sndto_b = sadap.getAddress(registernames[0]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
             sndto.data = su.To523((float)value);
@@ -127,10 +126,9 @@ namespace AudioMatrisSoftware
             double value = Math.Pow(2,(double)(-(left_or_right == 0 ? nudDecay_Left.Value : nudDecay_Right.Value)));
             adau1452_registersDto sndto = new adau1452_registersDto();
             adau1452_registerAdressAdap sadap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto sndto_b = new adau1452_registerAddressDto();
             util su = new util();
             util su1 = new util();
-            sndto_b = sadap.getAddress(registernames[2]);
+            adau1452_registerAddressDto sndto_b = sadap.getAddress(registernames[2]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
             sndto.data = su.To523((float)value);
@@ -159,10 +157,9 @@ namespace AudioMatrisSoftware
             double value = Math.Pow(2,(double)((double)(left_or_right == 0 ? nudThreshold_Left.Value : nudThreshold_Right.Value)*0.1661));
             adau1452_registersDto sndto = new adau1452_registersDto();
             adau1452_registerAdressAdap sadap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto sndto_b = new adau1452_registerAddressDto();
             util su = new util();
             util su1 = new util();
-            sndto_b = sadap.getAddress(registernames[4]);
+            adau1452_registerAddressDto sndto_b = sadap.getAddress(registernames[4]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
             sndto.data = su.To523((float)value);
@@ -176,14 +173,13 @@ namespace AudioMatrisSoftware
 
         private void NewLimiter_Load(object sender, EventArgs e)
         {
-            limiterDto sndto = new limiterDto();
             limiterAdap sadap = new limiterAdap();
             // Setting Value to what it already holds raises no ValueChanged, so the registers are
             // written explicitly below rather than through the handlers.
             load_entrance = 1;
 
             //LEFT
-            sndto = sadap.getData(inputNum, 0);
+            limiterDto sndto = sadap.getData(inputNum, 0);
             // A missing value falls back to the control's starting value: 1 for RMS, 5 for decay,
             // 0 for threshold.
             if (sndto.rms_tc == null)

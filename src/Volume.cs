@@ -97,7 +97,6 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto adauReg = new adau1452_registersDto();
             adau1452_registerAdressAdap adauAdrsAdap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto adauAdrs = new adau1452_registerAddressDto();
            
 
             util El = new util();
@@ -107,7 +106,7 @@ namespace AudioMatrisSoftware
             // gives 0.1, -1.5 dB about 0.841 and 0 dB gives 1.0.
             double gain = Math.Pow(10d, value / 10d / 20d);
 
-            adauAdrs = adauAdrsAdap.getAddress(registernames[0]);
+            adau1452_registerAddressDto adauAdrs = adauAdrsAdap.getAddress(registernames[0]);
             adauReg.address = adauAdrs.address;
             adauReg.length = 4;
             adauReg.data = El.To523((float)8330);

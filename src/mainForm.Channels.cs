@@ -25,14 +25,13 @@ namespace AudioMatrisSoftware
             inputNumAdap adap = new inputNumAdap();
 
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             int line_input_left = 0, line_input_right = 0, line_input_pink = 0, line_input_miconusbch1 = 0, line_input_BT_spdif = 0, line_input_miconusbch2 = 0;
 
             // Within each block the names run left, right, micusbch1, BT_spdif, pink, micusbch2,
             // from base to base+5. left_right_set takes pink as its third argument, so pink here
             // is base+4 (41), not base+2.
-            dto_adr = adap_adr.getAddress("monomuxSigma300ns37.index");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("monomuxSigma300ns37.index");
             line_input_left = dto_adr.address;
 
             dto_adr = adap_adr.getAddress("monomuxSigma300ns38.index");
@@ -74,11 +73,10 @@ namespace AudioMatrisSoftware
             inputNumAdap adap = new inputNumAdap();
 
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             int line_input_left = 0, line_input_right = 0, line_input_pink = 0, line_input_miconusbch1 = 0, line_input_BT_spdif = 0, line_input_miconusbch2 = 0;
 
-            dto_adr = adap_adr.getAddress("monomuxSigma300ns43.index");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("monomuxSigma300ns43.index");
             line_input_left = dto_adr.address;
 
             dto_adr = adap_adr.getAddress("monomuxSigma300ns44.index");
@@ -116,11 +114,10 @@ namespace AudioMatrisSoftware
             inputNumAdap adap = new inputNumAdap();
 
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             int line_input_left = 0, line_input_right = 0, line_input_pink = 0, line_input_miconusbch1 = 0, line_input_BT_spdif = 0, line_input_miconusbch2 = 0;
 
-            dto_adr = adap_adr.getAddress("monomuxSigma300ns49.index");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("monomuxSigma300ns49.index");
             line_input_left = dto_adr.address;
 
             dto_adr = adap_adr.getAddress("monomuxSigma300ns50.index");
@@ -156,11 +153,10 @@ namespace AudioMatrisSoftware
             inputNumAdap adap = new inputNumAdap();
 
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             int line_input_left = 0, line_input_right = 0, line_input_pink = 0, line_input_miconusbch1 = 0, line_input_BT_spdif = 0, line_input_miconusbch2 = 0;
 
-            dto_adr = adap_adr.getAddress("monomuxSigma300ns55.index");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("monomuxSigma300ns55.index");
             line_input_left = dto_adr.address;
 
             dto_adr = adap_adr.getAddress("monomuxSigma300ns56.index");
@@ -196,11 +192,10 @@ namespace AudioMatrisSoftware
             inputNumAdap adap = new inputNumAdap();
 
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             int line_input_left = 0, line_input_right = 0, line_input_pink = 0, line_input_miconusbch1 = 0, line_input_BT_spdif = 0, line_input_miconusbch2 = 0;
 
-            dto_adr = adap_adr.getAddress("monomuxSigma300ns61.index");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("monomuxSigma300ns61.index");
             line_input_left = dto_adr.address;
 
             dto_adr = adap_adr.getAddress("monomuxSigma300ns62.index");
@@ -236,11 +231,10 @@ namespace AudioMatrisSoftware
             inputNumAdap adap = new inputNumAdap();
 
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             int line_input_left = 0, line_input_right = 0, line_input_pink = 0, line_input_miconusbch1 = 0, line_input_BT_spdif = 0, line_input_miconusbch2 = 0;
 
-            dto_adr = adap_adr.getAddress("monomuxSigma300ns67.index");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("monomuxSigma300ns67.index");
             line_input_left = dto_adr.address;
 
             dto_adr = adap_adr.getAddress("monomuxSigma300ns68.index");
@@ -585,7 +579,6 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
@@ -593,7 +586,7 @@ namespace AudioMatrisSoftware
             // to its Alg9 register.
             int cbCheck = cbMute_1.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg1.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg1.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
@@ -617,13 +610,12 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
             int cbCheck = cbMute_2.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg2.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg2.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
@@ -645,13 +637,12 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
             int cbCheck = cbMute_3.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg3.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg3.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
@@ -673,13 +664,12 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
             int cbCheck = cbMute_4.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg4.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg4.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
@@ -701,13 +691,12 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
             int cbCheck = cbMute_5.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg5.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg5.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
@@ -729,13 +718,12 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
             int cbCheck = cbMute_6.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg6.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg6.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
@@ -757,13 +745,12 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
             int cbCheck = cbMute_7.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg7.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg7.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
@@ -785,13 +772,12 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
             util control = new util();
 
             int cbCheck = cbMute_8.Checked ? 0 : 1;
 
-            dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg8.mute");
+            adau1452_registerAddressDto dto_adr = adap_adr.getAddress("MuteNoSlewADAU145XAlg8.mute");
             dto_cfg.address = dto_adr.address;
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;

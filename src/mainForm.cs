@@ -213,8 +213,7 @@ namespace AudioMatrisSoftware
             try
             {
                 inputNumAdap inputNumAdap = new inputNumAdap();
-                inputNumDto inputNumDto = new inputNumDto();
-                inputNumDto = inputNumAdap.getData(1);
+                inputNumDto inputNumDto = inputNumAdap.getData(1);
                 // Setting SelectedIndex raises SelectedIndexChanged whenever the value changes, so
                 // any attached handler runs during loading. A stored inputNum outside the list's
                 // range throws, and the single catch then leaves every later box unfilled.
@@ -744,7 +743,6 @@ namespace AudioMatrisSoftware
             inputNumAdap inputNumAdap = new inputNumAdap();
 
             adau1452_registerAdressAdap adau1452_registerAdressAdap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto adau1452_registerAddressDto = new adau1452_registerAddressDto();
 
             int mux1 = 0;
             int mux2 = 0;
@@ -754,7 +752,7 @@ namespace AudioMatrisSoftware
             int mux6 = 0;
 
             // Line-out 2 uses the same layout with names 31 to 36, again with 35 passed third.
-            adau1452_registerAddressDto = adau1452_registerAdressAdap.getAddress("monomuxSigma300ns31.index");  //MUX_L
+            adau1452_registerAddressDto adau1452_registerAddressDto = adau1452_registerAdressAdap.getAddress("monomuxSigma300ns31.index");  //MUX_L
             mux1 = adau1452_registerAddressDto.address;
             adau1452_registerAddressDto = adau1452_registerAdressAdap.getAddress("monomuxSigma300ns32.index"); //MUX_L
             mux2 = adau1452_registerAddressDto.address;

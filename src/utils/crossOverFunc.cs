@@ -16,10 +16,9 @@ namespace AudioMatrisSoftware.utils
         {
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto registerAddress = new adau1452_registerAddressDto();
             util utils = new util();
 
-            registerAddress = registerAdap.getAddress(registernames[0]);
+            adau1452_registerAddressDto registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             // Values are linear in the frequency. For highCornerFreq = 1000, entries 0 and 2 get
@@ -73,10 +72,9 @@ namespace AudioMatrisSoftware.utils
         {
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto registerAddress = new adau1452_registerAddressDto();
             util utils = new util();
 
-            registerAddress = registerAdap.getAddress(registernames[0]);
+            adau1452_registerAddressDto registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             // For lowCornerFreq = 100, entries 0 to 3 get 72800, with no constant offset, and
@@ -134,10 +132,9 @@ namespace AudioMatrisSoftware.utils
         {
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto registerAddress = new adau1452_registerAddressDto();
             util utils = new util();
 
-            registerAddress = registerAdap.getAddress(registernames[0]);
+            adau1452_registerAddressDto registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = crossover_enable_disable;
@@ -164,13 +161,12 @@ namespace AudioMatrisSoftware.utils
         {
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto registerAddress = new adau1452_registerAddressDto();
             util utils = new util();
 
 
 
 
-            registerAddress = registerAdap.getAddress(registernames[0]);
+            adau1452_registerAddressDto registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = crossover_high_or_low;
@@ -201,12 +197,11 @@ namespace AudioMatrisSoftware.utils
         {
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
-            adau1452_registerAddressDto registerAddress = new adau1452_registerAddressDto();
             util utils = new util();
             util utils_ = new util();
 
 
-            registerAddress = registerAdap.getAddress(registernames[0]);
+            adau1452_registerAddressDto registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = utils.To523(polarity_enable_disable);
