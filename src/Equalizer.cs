@@ -183,7 +183,7 @@ namespace AudioMatrisSoftware
 				}
 				else
 				{
-					this.trbFrequency1.Value = (Int16)Convert.ToInt16(dt.frequency);
+					this.trbFrequency1.Value = Convert.ToInt16(dt.frequency);
 				}
 
 				this.tbFrequency1.Text = dt.frequency;
@@ -198,7 +198,7 @@ namespace AudioMatrisSoftware
 				dt = ap.getData(this.inputNum, this.cbLeftRight.SelectedIndex, 2);
 
 				this.cbFilterType2.SelectedIndex = dt.filterType;
-				this.trbFrequency2.Value = (Int16)Convert.ToInt16(dt.frequency);
+				this.trbFrequency2.Value = Convert.ToInt16(dt.frequency);
 
 				this.tbFrequency2.Text = dt.frequency;
 				this.tbQfact2.Text = dt.qFactor;
@@ -210,7 +210,7 @@ namespace AudioMatrisSoftware
 				dt = ap.getData(this.inputNum, this.cbLeftRight.SelectedIndex, 3);
 
 				this.cbFilterType3.SelectedIndex = dt.filterType;
-				this.trbFrequency3.Value = (Int16)Convert.ToInt16(dt.frequency);
+				this.trbFrequency3.Value = Convert.ToInt16(dt.frequency);
 
 				this.tbFrequency3.Text = dt.frequency;
 				this.tbQfact3.Text = dt.qFactor;
@@ -222,7 +222,7 @@ namespace AudioMatrisSoftware
 				dt = ap.getData(this.inputNum, this.cbLeftRight.SelectedIndex, 4);
 
 				this.cbFilterType4.SelectedIndex = dt.filterType;
-				this.trbFrequency4.Value = (Int16)Convert.ToInt16(dt.frequency);
+				this.trbFrequency4.Value = Convert.ToInt16(dt.frequency);
 
 				this.tbFrequency4.Text = dt.frequency;
 				this.tbQfact4.Text = dt.qFactor;
@@ -234,7 +234,7 @@ namespace AudioMatrisSoftware
 				dt = ap.getData(this.inputNum, this.cbLeftRight.SelectedIndex, 5);
 
 				this.cbFilterType5.SelectedIndex = dt.filterType;
-				this.trbFrequency5.Value = (Int16)Convert.ToInt16(dt.frequency);
+				this.trbFrequency5.Value = Convert.ToInt16(dt.frequency);
 
 				this.tbFrequency5.Text = dt.frequency;
 				this.tbQfact5.Text = dt.qFactor;
@@ -246,7 +246,7 @@ namespace AudioMatrisSoftware
 				dt = ap.getData(this.inputNum, this.cbLeftRight.SelectedIndex, 6);
 
 				this.cbFilterType6.SelectedIndex = dt.filterType;
-				this.trbFrequency6.Value = (Int16)Convert.ToInt16(dt.frequency);
+				this.trbFrequency6.Value = Convert.ToInt16(dt.frequency);
 
 				this.tbFrequency6.Text = dt.frequency;
 				this.tbQfact6.Text = dt.qFactor;
@@ -258,7 +258,7 @@ namespace AudioMatrisSoftware
 				dt = ap.getData(this.inputNum, this.cbLeftRight.SelectedIndex, 7);
 
 				this.cbFilterType7.SelectedIndex = dt.filterType;
-				this.trbFrequency7.Value = (Int16)Convert.ToInt16(dt.frequency);
+				this.trbFrequency7.Value = Convert.ToInt16(dt.frequency);
 
 				this.tbFrequency7.Text = dt.frequency;
 				this.tbQfact7.Text = dt.qFactor;
@@ -354,8 +354,8 @@ namespace AudioMatrisSoftware
 			adau1452_registersDto registerDto = new adau1452_registersDto();
 			adau1452_registerAdressAdap address = new adau1452_registerAdressAdap();
 			adau1452_registerAddressDto addressDto = new adau1452_registerAddressDto();
-			util hex1 = new util();
-			util iste = new util();
+			util byte_converter = new util();
+			util registerOps = new util();
 			filterDto fdt = new filterDto();
 			Filter filter = new Filter();
 
@@ -410,8 +410,8 @@ namespace AudioMatrisSoftware
 			// registerDto is reused for all five writes. Address, length and data are overwritten
 			// each time, so nothing carries over between coefficients.
 			registerDto.length = 4;
-			registerDto.data = hex1.To523((float)fdt.A1);
-			if (iste.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = byte_converter.To523((float)fdt.A1);
+			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -420,8 +420,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[1]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = hex1.To523((float)fdt.A2);
-			if (iste.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = byte_converter.To523((float)fdt.A2);
+			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -430,8 +430,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[2]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = hex1.To523((float)fdt.B0);
-			if (iste.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = byte_converter.To523((float)fdt.B0);
+			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -440,8 +440,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[3]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = hex1.To523((float)fdt.B1);
-			if (iste.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = byte_converter.To523((float)fdt.B1);
+			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -450,8 +450,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[4]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = hex1.To523((float)fdt.B2);
-			if (iste.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = byte_converter.To523((float)fdt.B2);
+			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -512,7 +512,7 @@ namespace AudioMatrisSoftware
 						this.tbFrequency1.Text = "20000";
 					}
 
-					this.trbFrequency1.Value = (Int16)Convert.ToInt16(this.tbFrequency1.Text);
+					this.trbFrequency1.Value = Convert.ToInt16(this.tbFrequency1.Text);
 				}
 				catch
 				{
@@ -685,7 +685,7 @@ namespace AudioMatrisSoftware
 						this.tbFrequency2.Text = "20000";
 					}
 
-					this.trbFrequency2.Value = (Int16)Convert.ToInt16(this.tbFrequency2.Text);
+					this.trbFrequency2.Value = Convert.ToInt16(this.tbFrequency2.Text);
 				}
 				catch
 				{
@@ -850,7 +850,7 @@ namespace AudioMatrisSoftware
 						this.tbFrequency3.Text = "20000";
 					}
 
-					this.trbFrequency3.Value = (Int16)Convert.ToInt16(this.tbFrequency3.Text);
+					this.trbFrequency3.Value = Convert.ToInt16(this.tbFrequency3.Text);
 				}
 				catch
 				{
@@ -1012,7 +1012,7 @@ namespace AudioMatrisSoftware
 						this.tbFrequency4.Text = "20000";
 					}
 
-					this.trbFrequency4.Value = (Int16)Convert.ToInt16(this.tbFrequency4.Text);
+					this.trbFrequency4.Value = Convert.ToInt16(this.tbFrequency4.Text);
 				}
 				catch
 				{
@@ -1174,7 +1174,7 @@ namespace AudioMatrisSoftware
 						this.tbFrequency5.Text = "20000";
 					}
 
-					this.trbFrequency5.Value = (Int16)Convert.ToInt16(this.tbFrequency5.Text);
+					this.trbFrequency5.Value = Convert.ToInt16(this.tbFrequency5.Text);
 				}
 				catch
 				{
@@ -1336,7 +1336,7 @@ namespace AudioMatrisSoftware
 						this.tbFrequency6.Text = "20000";
 					}
 
-					this.trbFrequency6.Value = (Int16)Convert.ToInt16(this.tbFrequency6.Text);
+					this.trbFrequency6.Value = Convert.ToInt16(this.tbFrequency6.Text);
 				}
 				catch
 				{
@@ -1498,7 +1498,7 @@ namespace AudioMatrisSoftware
 						this.tbFrequency7.Text = "20000";
 					}
 
-					this.trbFrequency7.Value = (Int16)Convert.ToInt16(this.tbFrequency7.Text);
+					this.trbFrequency7.Value = Convert.ToInt16(this.tbFrequency7.Text);
 				}
 				catch
 				{

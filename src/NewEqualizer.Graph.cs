@@ -122,7 +122,7 @@ namespace AudioMatrisSoftware
 			foreach (Point pt in Pt1)
 			{
 				// An 11 by 11 box starting at X-5, Y-5 centres the handle on the point.
-				Rectangle rect = new Rectangle(pt.X - 5, pt.Y - 5, 11, 11);
+				Rectangle rect = new Rectangle(pt.X - object_radius, pt.Y - object_radius, 2 * object_radius + 1, 2 * object_radius + 1);
 				switch (i1)
 				{
 					case 0:
@@ -163,7 +163,7 @@ namespace AudioMatrisSoftware
 			i1 = 0;
 			foreach (Point pt in Pt2)
 			{
-				Rectangle rect = new Rectangle(pt.X - 5, pt.Y - 5, 11, 11);
+				Rectangle rect = new Rectangle(pt.X - object_radius, pt.Y - object_radius, 2 * object_radius + 1, 2 * object_radius + 1);
 				switch (i1)
 				{
 					case 0:

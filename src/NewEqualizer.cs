@@ -441,7 +441,6 @@ namespace AudioMatrisSoftware
         {
             string[] registernames = new string[6];
             double q = 0, boost = 0;
-            int freq = 0;
             //check the parameter that user entered to see if it could
             //be converted into a number
             
@@ -452,10 +451,6 @@ namespace AudioMatrisSoftware
                 // path. Parsing follows the current culture's decimal separator.
                 q = Convert.ToDouble(Qfact);
                 boost = Convert.ToDouble(Boost);
-                // trbFreq is already an int, so this conversion cannot fail. Only q and boost can
-                // reach the catch.
-                freq = Convert.ToInt32(trbFreq);
-
             }
             catch
             {
@@ -549,34 +544,34 @@ namespace AudioMatrisSoftware
                         // All calculators run at a fixed 48000 Hz sample rate, with Q and boost
                         // parsed from the text. Type values above 6 match no case and leave the
                         // empty filterDto.
-                        filterDto = filterCalc.Peaking_Filter(48000, trbFreq, Convert.ToDouble(0), Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
+                        filterDto = filterCalc.Peaking_Filter(48000, trbFreq, 0, Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
                         break;
 
 
                     case 1://"Low Shelf(RBJ)":
 
-                        filterDto = filterCalc.Tone_Low_Shelf(48000, trbFreq, Convert.ToDouble(0), Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
+                        filterDto = filterCalc.Tone_Low_Shelf(48000, trbFreq, 0, Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
                         break;
 
                     case 2://"High Shelf(RBJ)":
 
-                        filterDto = filterCalc.Tone_High_Shelf(48000, trbFreq, Convert.ToDouble(0), Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
+                        filterDto = filterCalc.Tone_High_Shelf(48000, trbFreq, 0, Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
                         break;
                     case 3://"Butterworth Lowpass":
 
-                        filterDto = filterCalc.Butterworth_Lowpass(48000, trbFreq, Convert.ToDouble(0), Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
+                        filterDto = filterCalc.Butterworth_Lowpass(48000, trbFreq, 0, Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
                         break;
                     case 4://"Butterworth Highpass":
 
-                        filterDto = filterCalc.Butterworth_Highpass(48000, trbFreq, Convert.ToDouble(0), Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
+                        filterDto = filterCalc.Butterworth_Highpass(48000, trbFreq, 0, Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
                         break;
                     case 5://"Bessel Lowpass":
 
-                        filterDto = filterCalc.Bessel_Lowpass(48000, trbFreq, Convert.ToDouble(0), Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
+                        filterDto = filterCalc.Bessel_Lowpass(48000, trbFreq, 0, Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
                         break;
                     case 6://"Bessel Highpass":
 
-                        filterDto = filterCalc.Bessel_Highpass(48000, trbFreq, Convert.ToDouble(0), Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
+                        filterDto = filterCalc.Bessel_Highpass(48000, trbFreq, 0, Convert.ToDouble(Qfact), Convert.ToDouble(Boost));
                         break;
                 }
 
@@ -614,7 +609,7 @@ namespace AudioMatrisSoftware
             // Each frame has two fixed lead bytes, type, a big-endian 16-bit address, length, four
             // data bytes high first, and a fixed end byte.
             data[dataIndex++] = 0x24;
-            data[dataIndex++] = (byte)0x52;
+            data[dataIndex++] = 0x52;
             data[dataIndex++] = (byte)registers.type;
             data[dataIndex++] = (byte)(registers.address >> 8);
             data[dataIndex++] = (byte)(registers.address);
@@ -638,7 +633,7 @@ namespace AudioMatrisSoftware
                 return;
             }
             data[dataIndex++] = 0x24;
-            data[dataIndex++] = (byte)0x52;
+            data[dataIndex++] = 0x52;
             data[dataIndex++] = (byte)registers.type;
             data[dataIndex++] = (byte)(registers.address >> 8);
             data[dataIndex++] = (byte)(registers.address);
@@ -660,7 +655,7 @@ namespace AudioMatrisSoftware
                 return;
             }
             data[dataIndex++] = 0x24;
-            data[dataIndex++] = (byte)0x52;
+            data[dataIndex++] = 0x52;
             data[dataIndex++] = (byte)registers.type;
             data[dataIndex++] = (byte)(registers.address >> 8);
             data[dataIndex++] = (byte)(registers.address);
@@ -682,7 +677,7 @@ namespace AudioMatrisSoftware
                 return;
             }
             data[dataIndex++] = 0x24;
-            data[dataIndex++] = (byte)0x52;
+            data[dataIndex++] = 0x52;
             data[dataIndex++] = (byte)registers.type;
             data[dataIndex++] = (byte)(registers.address >> 8);
             data[dataIndex++] = (byte)(registers.address);
@@ -704,7 +699,7 @@ namespace AudioMatrisSoftware
                 return;
             }
             data[dataIndex++] = 0x24;
-            data[dataIndex++] = (byte)0x52;
+            data[dataIndex++] = 0x52;
             data[dataIndex++] = (byte)registers.type;
             data[dataIndex++] = (byte)(registers.address >> 8);
             data[dataIndex++] = (byte)(registers.address);

@@ -88,7 +88,7 @@ namespace AudioMatrisSoftware
 
 
             // The text shows the slider value in dB, so -125 tenths is displayed as "-12.5".
-            tbVolume.Text = ((float)((float)(trbVolume.Value) / (10))).ToString();
+            tbVolume.Text = ((float)trbVolume.Value / 10).ToString();
             Parameter_Set(inputNum, trbVolume.Value);
 
         }
@@ -99,8 +99,8 @@ namespace AudioMatrisSoftware
             adau1452_registerAdressAdap adauAdrsAdap = new adau1452_registerAdressAdap();
            
 
-            util El = new util();
-            util El2 = new util();
+            util byte_converter = new util();
+            util registerOps = new util();
 
             // Slider values are tenths of a dB, so -15 is -1.5 dB. The gain is 10^(dB/20): -20 dB
             // gives 0.1, -1.5 dB about 0.841 and 0 dB gives 1.0.
@@ -109,12 +109,12 @@ namespace AudioMatrisSoftware
             adau1452_registerAddressDto adauAdrs = adauAdrsAdap.getAddress(registernames[0]);
             adauReg.address = adauAdrs.address;
             adauReg.length = 4;
-            adauReg.data = El.To523((float)8330);
+            adauReg.data = byte_converter.To523(8330);
 
             // Slew mode is written before the target gain. If that write fails, the target is not
             // written. While errorState is 1, both conditions fail before AudioMatris_DbSet runs,
             // so no register is written until timer1_Tick clears the flag.
-            if (errorState == 0 && El2.AudioMatris_DbSet(adauReg) < 0)
+            if (errorState == 0 && registerOps.AudioMatris_DbSet(adauReg) < 0)
             {
                 errorState = 1;
                 timer1.Enabled = true;
@@ -124,8 +124,8 @@ namespace AudioMatrisSoftware
                 adauAdrs = adauAdrsAdap.getAddress(registernames[1]);
                 adauReg.address = adauAdrs.address;
                 adauReg.length = 4;
-                adauReg.data = El.To523((float)gain);
-                if (errorState == 0 && El2.AudioMatris_DbSet(adauReg) < 0)
+                adauReg.data = byte_converter.To523((float)gain);
+                if (errorState == 0 && registerOps.AudioMatris_DbSet(adauReg) < 0)
                 {
                     errorState = 1;
                     timer1.Enabled = true;
@@ -170,7 +170,7 @@ namespace AudioMatrisSoftware
             vdata.in_or_out = input_or_output;
             // The value is saved in tenths of a dB, the same unit Volume_Load reads back. It is
             // saved even when the device write failed.
-            vdata.value = (value).ToString();
+            vdata.value = value.ToString();
             adap.saveData(vdata);
 
 
@@ -220,7 +220,7 @@ namespace AudioMatrisSoftware
                 {
                     events = 1;
                     trbVolume.Value += 1;
-                    tbVolume.Text = ((float)((float)(trbVolume.Value) / (10))).ToString();
+                    tbVolume.Text = ((float)trbVolume.Value / 10).ToString();
                 }
             }
             else if (e.KeyCode == Keys.Down)
@@ -229,7 +229,7 @@ namespace AudioMatrisSoftware
                 {
                     events = 1;
                     trbVolume.Value -= 1;
-                    tbVolume.Text = ((float)((float)(trbVolume.Value) / (10))).ToString();
+                    tbVolume.Text = ((float)trbVolume.Value / 10).ToString();
                 }
             }
 
@@ -298,7 +298,7 @@ namespace AudioMatrisSoftware
                     // must parse as Int16.
                     trbVolume.Value = Convert.ToInt16(volumeDt.value);
                 }
-                tbVolume.Text = ((float)((float)(trbVolume.Value) / (10))).ToString();
+                tbVolume.Text = ((float)trbVolume.Value / 10).ToString();
                 // Opening the window sends the stored level to the device, so the device matches
                 // the window.
                 Parameter_Set(inputNum, trbVolume.Value);
@@ -316,7 +316,7 @@ namespace AudioMatrisSoftware
                 {
                     trbVolume.Value = Convert.ToInt16(volumeDt.value);
                 }
-                tbVolume.Text = ((float)((float)(trbVolume.Value) / (10))).ToString();
+                tbVolume.Text = ((float)trbVolume.Value / 10).ToString();
                 Parameter_Set(inputNum, trbVolume.Value);
             }
 

@@ -388,9 +388,9 @@ namespace AudioMatrisSoftware
         private void btInvLineout_1_Click(object sender, EventArgs e)
         {
             // Phase inverter windows take only the zero-based output index, 0 to 7.
-            Inverter lineinput_inverter = new Inverter(0);
-            lineinput_inverter.Focus();
-            lineinput_inverter.Show();
+            Inverter lineout_inverter = new Inverter(0);
+            lineout_inverter.Focus();
+            lineout_inverter.Show();
         }
         
         private void btInvLineout_2_Click(object sender, EventArgs e)
@@ -448,58 +448,58 @@ namespace AudioMatrisSoftware
         {
             // Limiter windows are zero-based as well: btLimLineout_1 passes 0 and metroButton11
             // passes 7 for the eighth output.
-            NewLimiter newEqualizer = new NewLimiter(0);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(0);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
 
         private void btLimLineout_2_Click(object sender, EventArgs e)
         {
-            NewLimiter newEqualizer = new NewLimiter(1);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(1);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
 
         private void btLimLineout_3_Click(object sender, EventArgs e)
         {
-            NewLimiter newEqualizer = new NewLimiter(2);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(2);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
 
         private void btLimLineout_4_Click(object sender, EventArgs e)
         {
-            NewLimiter newEqualizer = new NewLimiter(3);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(3);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
 
         private void btLimLineout_5_Click(object sender, EventArgs e)
         {
-            NewLimiter newEqualizer = new NewLimiter(4);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(4);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
 
         private void btLimLineout_6_Click(object sender, EventArgs e)
         {
-            NewLimiter newEqualizer = new NewLimiter(5);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(5);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
 
         private void btLimLineout_7_Click(object sender, EventArgs e)
         {
-            NewLimiter newEqualizer = new NewLimiter(6);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(6);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
 
         private void metroButton11_Click(object sender, EventArgs e)
         {
-            NewLimiter newEqualizer = new NewLimiter(7);
-            newEqualizer.Focus();
-            newEqualizer.Show();
+            NewLimiter lineout_limiter = new NewLimiter(7);
+            lineout_limiter.Focus();
+            lineout_limiter.Show();
         }
         //--------------------
 
@@ -514,7 +514,7 @@ namespace AudioMatrisSoftware
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
             adau1452_registerAddressDto dto_adr = new adau1452_registerAddressDto();
 
-            util control = new util();
+            util util = new util();
             
             if (cbMonitor_Hoparlor_Channel_Select.SelectedIndex == 8)
             {
@@ -526,7 +526,7 @@ namespace AudioMatrisSoftware
                 // errorState gates every device write. While it is nonzero, the && short-circuits,
                 // AudioMatris_DbSet is never called, and the else branch runs with nothing sent.
                 // The first negative result sets errorState to 1 and starts timer2.
-                if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+                if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
                 {
                     errorState = 1;
                     timer2.Enabled = true;
@@ -542,7 +542,7 @@ namespace AudioMatrisSoftware
                 dto_cfg.length = 4;
                 dto_cfg.data = 1;
 
-                if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+                if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
                 {
                     errorState = 1;
                     timer2.Enabled = true;
@@ -559,7 +559,7 @@ namespace AudioMatrisSoftware
                     // selects 4, and item 7 selects 0. With no selection (-1) the value becomes 8.
                     dto_cfg.data = Math.Abs(cbMonitor_Hoparlor_Channel_Select.SelectedIndex - 7);
 
-                    if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+                    if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
                     {
                         errorState = 1;
                         timer2.Enabled = true;
@@ -580,7 +580,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             // Checked writes 0 and unchecked writes 1, the same values the monitor selector writes
             // to its Alg9 register.
@@ -593,7 +593,7 @@ namespace AudioMatrisSoftware
 
             // A failure is only recorded in errorState and timer2. The checkbox keeps its new
             // state even when nothing was written to the device.
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -611,7 +611,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             int cbCheck = cbMute_2.Checked ? 0 : 1;
 
@@ -620,7 +620,7 @@ namespace AudioMatrisSoftware
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
 
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -638,7 +638,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             int cbCheck = cbMute_3.Checked ? 0 : 1;
 
@@ -647,7 +647,7 @@ namespace AudioMatrisSoftware
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
 
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -665,7 +665,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             int cbCheck = cbMute_4.Checked ? 0 : 1;
 
@@ -674,7 +674,7 @@ namespace AudioMatrisSoftware
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
 
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -692,7 +692,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             int cbCheck = cbMute_5.Checked ? 0 : 1;
 
@@ -701,7 +701,7 @@ namespace AudioMatrisSoftware
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
 
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -719,7 +719,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             int cbCheck = cbMute_6.Checked ? 0 : 1;
 
@@ -728,7 +728,7 @@ namespace AudioMatrisSoftware
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
 
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -746,7 +746,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             int cbCheck = cbMute_7.Checked ? 0 : 1;
 
@@ -755,7 +755,7 @@ namespace AudioMatrisSoftware
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
 
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -773,7 +773,7 @@ namespace AudioMatrisSoftware
             adau1452_registersDto dto_cfg = new adau1452_registersDto();
             adau1452_registerAdressAdap adap_adr = new adau1452_registerAdressAdap();
 
-            util control = new util();
+            util util = new util();
 
             int cbCheck = cbMute_8.Checked ? 0 : 1;
 
@@ -782,7 +782,7 @@ namespace AudioMatrisSoftware
             dto_cfg.length = 4;
             dto_cfg.data = cbCheck;
 
-            if ((errorState == 0) && (control.AudioMatris_DbSet(dto_cfg) < 0))
+            if ((errorState == 0) && (util.AudioMatris_DbSet(dto_cfg) < 0))
             {
                 errorState = 1;
                 timer2.Enabled = true;

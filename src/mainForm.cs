@@ -431,7 +431,7 @@ namespace AudioMatrisSoftware
             // An empty register list still sends '$Z#' and '$L#', with nothing between them.
             adau1452_registerDtoList = adau1452_registersAdap.getRegisters();
 
-            int j = 0000;
+            int j = 0;
             // AudioMatris_DbSave saves each register back to the database before sending it.
             for (int k = 0; k < adau1452_registerDtoList.Count; k++)
             {
@@ -527,16 +527,16 @@ namespace AudioMatrisSoftware
         /// text that is not a number or lies outside 0..65535. Either exception ends the
         /// import at that line.
         /// </summary>
-        private void updateAddressDatabase(string name)
+        private void updateAddressDatabase(string line)
         {
-			string[] fetch = name.Split('\t');
+			string[] fields = line.Split('\t');
 
             adau1452_registerAdressAdap adu = new adau1452_registerAdressAdap();
 			adau1452_registerAddressDto dto = new adau1452_registerAddressDto();
 
-			dto.name = fetch[0];
+			dto.name = fields[0];
 			// A 16-bit result fits the two address bytes carried in every frame.
-			dto.address = Convert.ToUInt16(fetch[1]);
+			dto.address = Convert.ToUInt16(fields[1]);
 			if (adu.saveAddress(dto) < 0)
 				throw new Exception("the address of " + dto.name + " was not stored");
         }
@@ -544,21 +544,21 @@ namespace AudioMatrisSoftware
         private void metroButton4_Click(object sender, EventArgs e)
         {
             Stream myStream = null;
-            OpenFileDialog saveFileDialog1 = new OpenFileDialog();
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
 
-            saveFileDialog1.InitialDirectory = @"c:\";
-            saveFileDialog1.Filter = "dat files (*.dat)|*.dat";
-            saveFileDialog1.FilterIndex = 2;
-            saveFileDialog1.RestoreDirectory = true;
+            openFileDialog1.InitialDirectory = @"c:\";
+            openFileDialog1.Filter = "dat files (*.dat)|*.dat";
+            openFileDialog1.FilterIndex = 2;
+            openFileDialog1.RestoreDirectory = true;
 
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
-                    if ((myStream = saveFileDialog1.OpenFile()) != null)
+                    if ((myStream = openFileDialog1.OpenFile()) != null)
                     {
                         // The reader owns the dialog's stream and closes it, also when a line fails.
-                        using (StreamReader text_box = new StreamReader(myStream))
+                        using (StreamReader reader = new StreamReader(myStream))
                         {
                         string read;
 
@@ -566,11 +566,11 @@ namespace AudioMatrisSoftware
 						// The old map is deleted before the first line is parsed, so a failing
 						// line leaves only the lines above it in the table.
 						adu.deleteAddressData();
-                        while ((read = text_box.ReadLine()) != null)
+                        while ((read = reader.ReadLine()) != null)
                         {
 							updateAddressDatabase(read);
                         }
-                        text_box.Close();
+                        reader.Close();
                         }
                     }
 

@@ -198,14 +198,13 @@ namespace AudioMatrisSoftware.utils
             adau1452_registersDto outDto = new adau1452_registersDto();
             adau1452_registerAdressAdap registerAdap = new adau1452_registerAdressAdap();
             util utils = new util();
-            util utils_ = new util();
 
 
             adau1452_registerAddressDto registerAddress = registerAdap.getAddress(registernames[0]);
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = utils.To523(polarity_enable_disable);
-            utils_.AudioMatris_DbSet(outDto);
+            utils.AudioMatris_DbSet(outDto);
 
 
 
@@ -213,7 +212,7 @@ namespace AudioMatrisSoftware.utils
             outDto.address = registerAddress.address;
             outDto.length = 4;
             outDto.data = utils.To523(polarity_enable_disable);
-            if (utils_.AudioMatris_DbSet(outDto) < 0)
+            if (utils.AudioMatris_DbSet(outDto) < 0)
             {
                 MessageBox.Show("Tekrar Deneyiniz!");
             }

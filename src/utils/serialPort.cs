@@ -97,7 +97,7 @@ namespace AudioMatrisSoftware.utils
         /// <summary>
         /// Same as above, but waits 5000 ms after the first bytes.
         /// </summary>
-        byte[] sendData2Serial_timeout_for_10_ms(byte[] buf, int bufCount, int timeout_ms)
+        byte[] sendData2Serial_timeout_for_10_sec(byte[] buf, int bufCount, int timeout_ms)
         {
 
             int execFlag = timeout_ms;
@@ -210,7 +210,7 @@ namespace AudioMatrisSoftware.utils
                     settings.PortOpened = true;
                 }
 
-                return sendData2Serial_timeout_for_10_ms(wrData, length, timeout_ms);
+                return sendData2Serial_timeout_for_10_sec(wrData, length, timeout_ms);
 
 
             }

@@ -65,7 +65,7 @@ namespace AudioMatrisSoftware.utils
                 result = param_dec / (8388606 * 2f);
             else
                 result = -(0xffffffff - (uint)param_dec + 1) / (8388606 * 2f);
-            return (float)result;
+            return result;
         }
 
         /// <summary>
