@@ -398,8 +398,6 @@ namespace AudioMatrisSoftware
         {
             adau1452_registersAdap adau1452_registersAdap = new adau1452_registersAdap();
 
-            List<adau1452_registersDto> adau1452_registerDtoList = new List<adau1452_registersDto>();
-
             serialPort serialPort = new serialPort();
 
             byte[] sample = new byte[1024];
@@ -429,7 +427,7 @@ namespace AudioMatrisSoftware
             System.Threading.Thread.Sleep(50);
 
             // An empty register list still sends '$Z#' and '$L#', with nothing between them.
-            adau1452_registerDtoList = adau1452_registersAdap.getRegisters();
+            List<adau1452_registersDto> adau1452_registerDtoList = adau1452_registersAdap.getRegisters();
 
             int j = 0;
             // AudioMatris_DbSave saves each register back to the database before sending it.

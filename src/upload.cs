@@ -96,7 +96,7 @@ namespace AudioMatrisSoftware
 
             reg.saveRegister(inDto);
 
-            utils.serialPort prs = new utils.serialPort();
+            utils.serialPort port = new utils.serialPort();
             byte[] buffer = new byte[1024];
 
             int i = 0;
@@ -120,7 +120,7 @@ namespace AudioMatrisSoftware
             // as success.
             while (counter-- > 0)
             {
-                byte[] rBuffer = prs.deviceWriteRead(buffer, i);
+                byte[] rBuffer = port.deviceWriteRead(buffer, i);
                 if (rBuffer != null && rBuffer[0] == 5)
                 {
                     return 1;
@@ -143,8 +143,7 @@ namespace AudioMatrisSoftware
         public int AudioMatris_DbSave_List(BackgroundWorker worker, DoWorkEventArgs e)
         {
             adaptor.adau1452_registersAdap reg = new adaptor.adau1452_registersAdap();
-            List<dto.adau1452_registersDto> outDto = new List<dto.adau1452_registersDto>();
-            utils.serialPort prs = new utils.serialPort();
+            utils.serialPort port = new utils.serialPort();
             byte[] buffer = new byte[1024];
 
             int i = 0;
@@ -155,7 +154,7 @@ namespace AudioMatrisSoftware
             int sayac = 5;
             while (sayac-- > 0)
             {
-                byte[] rBuffer = prs.deviceWriteRead(buffer, i);
+                byte[] rBuffer = port.deviceWriteRead(buffer, i);
                 if (rBuffer != null && rBuffer[0] == 5)
                 {
                     break;
@@ -172,19 +171,19 @@ namespace AudioMatrisSoftware
             
 
             Thread.Sleep(50);
-            outDto = reg.getRegisters();
+            List<dto.adau1452_registersDto> registers = reg.getRegisters();
 
 
             int hata = 0;
-            for (int j = 0; j < outDto.Count; j++)
+            for (int j = 0; j < registers.Count; j++)
             {
                 // Progress is computed before the write, so the last register reports below 100.
                 // For example, with 200 registers, j = 199 gives 99. An empty list skips the loop
                 // and the division entirely.
-                int percent = (int)(j * (100f / outDto.Count));
+                int percent = (int)(j * (100f / registers.Count));
                 worker.ReportProgress(percent);
 
-                if (AudioMatris_DbSave(outDto[j]) < 0)
+                if (AudioMatris_DbSave(registers[j]) < 0)
                 {
                     j--;
                     if (hata++ > 1000)
@@ -205,7 +204,7 @@ namespace AudioMatrisSoftware
              sayac = 5;
             while (sayac-- > 0)
             {
-                byte[] rBuffer = prs.deviceWriteRead(buffer, i);
+                byte[] rBuffer = port.deviceWriteRead(buffer, i);
                 if (rBuffer != null && rBuffer[0] == 5)
                 {
                     break;

@@ -8,7 +8,7 @@ using Xunit;
 namespace AudioMatrisSoftware.Tests
 {
     /// <summary>
-    /// The start form and the main window's jobs. A main window is disposed rather than closed:
+    /// The start form and what the main window does. A main window is disposed rather than closed:
     /// closing it ends the program (Application.Exit), and with it the tests' UI thread.
     /// </summary>
     public class MainFormTests : WindowTest
