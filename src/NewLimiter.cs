@@ -78,19 +78,19 @@ namespace AudioMatrisSoftware
         /// </summary>
         public void Rms_Changed(int left_or_right)
         {
-            int registerName;
+            int registerIndex;
             if(left_or_right==0)
             {
-                registerName = (inputNum * 4) + 1;
+                registerIndex = (inputNum * 4) + 1;
             }
             else
             {
-                registerName = (inputNum * 4) + 3;
+                registerIndex = (inputNum * 4) + 3;
             }
             // Slots 0-1 hold the RMS names, 2-3 decay and 4-5 threshold, so the three methods
             // never overwrite each other's entries.
-            registernames[0] = "limiterAlgS300" + registerName.ToString()+".rmstc";
-            registernames[1] = "limiterAlgS300" + (registerName + 1).ToString()+".rmstc";
+            registernames[0] = "limiterAlgS300" + registerIndex.ToString()+".rmstc";
+            registernames[1] = "limiterAlgS300" + (registerIndex + 1).ToString()+".rmstc";
             // The control allows 1..10000, giving about 4.8e-6 at 1 and about 0.049 at 10000.
             double value = Math.Abs(1 - Math.Pow(10, (double)((left_or_right == 0 ? nudRms_Left.Value : nudRms_Right.Value) / 480000)));
             adau1452_registersDto sndto = new adau1452_registersDto();
@@ -111,17 +111,17 @@ namespace AudioMatrisSoftware
         }
         public void Decay_Changed(int left_or_right)
         {
-            int registerName;
+            int registerIndex;
             if (left_or_right == 0)
             {
-                registerName = (inputNum * 4) + 1;
+                registerIndex = (inputNum * 4) + 1;
             }
             else
             {
-                registerName = (inputNum * 4) + 3;
+                registerIndex = (inputNum * 4) + 3;
             }
-            registernames[2] = "limiterAlgS300" + registerName.ToString()+".decay";
-            registernames[3] = "limiterAlgS300" + (registerName + 1).ToString()+".decay";
+            registernames[2] = "limiterAlgS300" + registerIndex.ToString()+".decay";
+            registernames[3] = "limiterAlgS300" + (registerIndex + 1).ToString()+".decay";
             // 2^-decay over the control range 5..23 runs from 0.03125 down to about 1.19e-7.
             double value = Math.Pow(2,(double)(-(left_or_right == 0 ? nudDecay_Left.Value : nudDecay_Right.Value)));
             adau1452_registersDto sndto = new adau1452_registersDto();
@@ -141,17 +141,17 @@ namespace AudioMatrisSoftware
         }
         public void Threshold_Changed(int left_or_right)
         {
-            int registerName;
+            int registerIndex;
             if (left_or_right == 0)
             {
-                registerName = (inputNum * 4) + 1;
+                registerIndex = (inputNum * 4) + 1;
             }
             else
             {
-                registerName = (inputNum * 4) + 3;
+                registerIndex = (inputNum * 4) + 3;
             }
-            registernames[4] = "limiterAlgS300" + registerName.ToString()+".threshold";
-            registernames[5] = "limiterAlgS300" + (registerName + 1).ToString()+".threshold";
+            registernames[4] = "limiterAlgS300" + registerIndex.ToString()+".threshold";
+            registernames[5] = "limiterAlgS300" + (registerIndex + 1).ToString()+".threshold";
             // 0.1661 is close to log2(10)/20, so this is about 10^(dB/20): 0 gives 1, 6 about 2.0,
             // 24 about 15.8 and -24 about 0.063.
             double value = Math.Pow(2,(double)(left_or_right == 0 ? nudThreshold_Left.Value : nudThreshold_Right.Value)*0.1661);

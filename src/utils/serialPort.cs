@@ -37,12 +37,12 @@ namespace AudioMatrisSoftware.utils
         byte[] sendData2Serial(byte[] buf, int bufCount)
         {
 
-            int execFlag = 25;
+            int polls = 25;
             byte[] buff = new byte[1024];
             int i = 0;
             ComPort.Write(buf,0,bufCount);
 
-            while (execFlag-- > 0)
+            while (polls-- > 0)
             {
                 Thread.Sleep(1);
                 byte[] tempBuff = dataReceive();
@@ -69,12 +69,12 @@ namespace AudioMatrisSoftware.utils
         byte[] sendData2Serial_timeout_ms(byte[] buf, int bufCount, int timeout_ms)
         {
 
-            int execFlag = timeout_ms;
+            int polls = timeout_ms;
             byte[] buff = new byte[1024];
             int i = 0;
             ComPort.Write(buf, 0, bufCount);
 
-            while (execFlag-- > 0)
+            while (polls-- > 0)
             {
                 Thread.Sleep(1);
                 byte[] tempBuff = dataReceive();
@@ -100,12 +100,12 @@ namespace AudioMatrisSoftware.utils
         byte[] sendData2Serial_timeout_for_10_sec(byte[] buf, int bufCount, int timeout_ms)
         {
 
-            int execFlag = timeout_ms;
+            int polls = timeout_ms;
             byte[] buff = new byte[1024];
             int i = 0;
             ComPort.Write(buf, 0, bufCount);
 
-            while (execFlag-- > 0)
+            while (polls-- > 0)
             {
                 Thread.Sleep(1);
                 byte[] tempBuff = dataReceive();
