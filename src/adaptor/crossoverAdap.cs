@@ -37,12 +37,8 @@ namespace AudioMatrisSoftware.adaptor
                      outDto.gain = dReader["gain"].ToString();
                      outDto.polarity = Convert.ToInt16(dReader["polarity"]);
                      outDto.rb_high_or_low = Convert.ToInt16(dReader["rb_high_or_low"]);
-                     // A NULL column comes back as DBNull, not null. Its ToString() is empty, so
-                     // the second test is what maps NULL to 0.
-                     if (dReader["left_or_right"] == null || dReader["left_or_right"].ToString() == "")
-                         outDto.left_or_right = 0;
-                     else
-                         outDto.left_or_right = Convert.ToInt16(dReader["left_or_right"]);                 
+                     // A NULL left_or_right is read as 0.
+                     outDto.left_or_right = util.int16OrZero(dReader["left_or_right"]);
 
                  }
                  dReader.Close();
@@ -78,10 +74,7 @@ namespace AudioMatrisSoftware.adaptor
                      dtoRegister.gain = dReader["gain"].ToString();
                      dtoRegister.polarity = Convert.ToInt16(dReader["polarity"]);
                      dtoRegister.rb_high_or_low = Convert.ToInt16(dReader["rb_high_or_low"]);
-                     if (dReader["left_or_right"] == null || dReader["left_or_right"].ToString() == "")
-                         dtoRegister.left_or_right = 0;
-                     else
-                         dtoRegister.left_or_right = Convert.ToInt16(dReader["left_or_right"]);
+                     dtoRegister.left_or_right = util.int16OrZero(dReader["left_or_right"]);
                      outDto.Add(dtoRegister);
                  }
                  dReader.Close();

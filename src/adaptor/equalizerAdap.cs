@@ -38,17 +38,9 @@ namespace AudioMatrisSoftware.adaptor
                      outDto.qFactor = dReader["qFactor"].ToString();
                      outDto.boast = dReader["boast"].ToString();
                      outDto.gain = dReader["gain"].ToString();
-                     // A NULL column comes back as DBNull, whose ToString() is empty, so this test
-                     // maps both NULL and empty enable_disable to 0. bypass below is handled the
-                     // same way.
-                     if (dReader["enable_disable"] == null || dReader["enable_disable"].ToString() == "")
-                         outDto.enable_disable = 0;
-                     else
-                         outDto.enable_disable = Convert.ToInt16(dReader["enable_disable"]);
-                     if (dReader["bypass"] == null || dReader["bypass"].ToString() == "")
-                         outDto.bypass = 0;
-                     else
-                         outDto.bypass = Convert.ToInt16(dReader["bypass"]);
+                     // A NULL or empty enable_disable or bypass is read as 0.
+                     outDto.enable_disable = util.int16OrZero(dReader["enable_disable"]);
+                     outDto.bypass = util.int16OrZero(dReader["bypass"]);
                  }
                  dReader.Close();
              }
@@ -83,14 +75,8 @@ namespace AudioMatrisSoftware.adaptor
                      dtoRegister.qFactor = dReader["qFactor"].ToString();
                      dtoRegister.boast = dReader["boast"].ToString();
                      dtoRegister.gain = dReader["gain"].ToString();
-                     if (dReader["enable_disable"] == null || dReader["enable_disable"].ToString() == "")
-                         dtoRegister.enable_disable = 0;
-                     else
-                         dtoRegister.enable_disable = Convert.ToInt16(dReader["enable_disable"]);
-                     if (dReader["bypass"] == null || dReader["bypass"].ToString() == "")
-                         dtoRegister.bypass = 0;
-                     else
-                         dtoRegister.bypass = Convert.ToInt16(dReader["bypass"]);
+                     dtoRegister.enable_disable = util.int16OrZero(dReader["enable_disable"]);
+                     dtoRegister.bypass = util.int16OrZero(dReader["bypass"]);
                      outDto.Add(dtoRegister);
                  }
                  dReader.Close();

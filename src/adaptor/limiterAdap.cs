@@ -1,5 +1,6 @@
 using AudioMatrisSoftware.adapter;
 using AudioMatrisSoftware.dto;
+using AudioMatrisSoftware.utils;
 using Finisar.SQLite;
 using System;
 using System.Collections.Generic;
@@ -38,11 +39,8 @@ namespace AudioMatrisSoftware.adaptor
                     data.rms_tc = reader["rms_tc"].ToString();
                     data.decay = reader["decay"].ToString();
                     data.threshold = reader["threshold"].ToString();
-                    // DBNull.ToString() gives an empty string. This test therefore treats a NULL
-                    // or empty enable_disable as 0, where Convert.ToInt16 would otherwise throw.
-                    if (reader["enable_disable"] == null || reader["enable_disable"].ToString() == "")
-                        data.enable_disable = 0;
-                    else data.enable_disable = Convert.ToInt16(reader["enable_disable"]);
+                    // A NULL or empty enable_disable is read as 0.
+                    data.enable_disable = util.int16OrZero(reader["enable_disable"]);
                  
                 }
                 reader.Close();
@@ -82,9 +80,7 @@ namespace AudioMatrisSoftware.adaptor
                     singalData.decay = reader["decay"].ToString();
                     singalData.threshold = reader["threshold"].ToString();
                     // As in getData, a NULL or empty enable_disable is read as 0.
-                    if (reader["enable_disable"] == null || reader["enable_disable"].ToString() == "")
-                        singalData.enable_disable = 0;
-                    else singalData.enable_disable = Convert.ToInt16(reader["enable_disable"]);
+                    singalData.enable_disable = util.int16OrZero(reader["enable_disable"]);
                     
                     data.Add(singalData);
                 }

@@ -38,6 +38,17 @@ namespace AudioMatrisSoftware.utils
         }
 
         /// <summary>
+        /// Reads a switch column: NULL (DBNull, whose text is empty) or empty text is 0, anything
+        /// else is converted to Int16, which throws for text that is no such number.
+        /// </summary>
+        public static int int16OrZero(object value)
+        {
+            if (value == null || value.ToString() == "")
+                return 0;
+            return Convert.ToInt16(value);
+        }
+
+        /// <summary>
         /// Scales by 16777212 (8388606 * 2) and keeps the low 32 bits. For example, 0.5 gives
         /// 8388606. -0.5 gives 4294967296 - 8388606 = 4286578690, which the int cast turns into
         /// -8388606. Zero takes the else branch and masks to 0.
