@@ -354,8 +354,7 @@ namespace AudioMatrisSoftware
 			adau1452_registersDto registerDto = new adau1452_registersDto();
 			adau1452_registerAdressAdap address = new adau1452_registerAdressAdap();
 			adau1452_registerAddressDto addressDto = new adau1452_registerAddressDto();
-			util byte_converter = new util();
-			util registerOps = new util();
+			util util = new util();
 			filterDto fdt = new filterDto();
 			Filter filter = new Filter();
 
@@ -410,8 +409,8 @@ namespace AudioMatrisSoftware
 			// registerDto is reused for all five writes. Address, length and data are overwritten
 			// each time, so nothing carries over between coefficients.
 			registerDto.length = 4;
-			registerDto.data = byte_converter.To523((float)fdt.A1);
-			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = util.To523((float)fdt.A1);
+			if (util.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -420,8 +419,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[1]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = byte_converter.To523((float)fdt.A2);
-			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = util.To523((float)fdt.A2);
+			if (util.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -430,8 +429,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[2]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = byte_converter.To523((float)fdt.B0);
-			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = util.To523((float)fdt.B0);
+			if (util.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -440,8 +439,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[3]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = byte_converter.To523((float)fdt.B1);
-			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = util.To523((float)fdt.B1);
+			if (util.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;
@@ -450,8 +449,8 @@ namespace AudioMatrisSoftware
 			addressDto = address.getAddress(registernames[4]);
 			registerDto.address = addressDto.address;
 			registerDto.length = 4;
-			registerDto.data = byte_converter.To523((float)fdt.B2);
-			if (registerOps.AudioMatris_DbSet(registerDto) < 0)
+			registerDto.data = util.To523((float)fdt.B2);
+			if (util.AudioMatris_DbSet(registerDto) < 0)
 			{
 				MessageBox.Show("Tekrar Deneyiniz!");
 				return;

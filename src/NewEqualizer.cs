@@ -518,8 +518,7 @@ namespace AudioMatrisSoftware
             dto.adau1452_registersDto registers = new dto.adau1452_registersDto();
             adaptor.adau1452_registerAdressAdap registerAdress = new adaptor.adau1452_registerAdressAdap();
             dto.adau1452_registerAddressDto regAdressDto = new dto.adau1452_registerAddressDto();
-            utils.util byte_converter = new utils.util();
-            utils.util registerOps = new utils.util();
+            utils.util util = new utils.util();
             dto.filterDto filterDto = new dto.filterDto();
             utils.Filter filterCalc = new utils.Filter();
             utils.serialPort devicePort;
@@ -596,11 +595,11 @@ namespace AudioMatrisSoftware
             regAdressDto = registerAdress.getAddress(registernames[4]);
             registers.address = regAdressDto.address;
             registers.length = 4;
-            registers.data = byte_converter.To523((float)filterDto.B2);
+            registers.data = util.To523((float)filterDto.B2);
             // While errorState is nonzero, the && skips the database write and the frame is still
             // queued. On the first failure, the method returns before deviceWrite, so registers
             // already written for this call are in the database but none reach the device.
-            if (errorState == 0 && registerOps.AudioMatris_DbSetNew(registers) < 0)
+            if (errorState == 0 && util.AudioMatris_DbSetNew(registers) < 0)
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -625,8 +624,8 @@ namespace AudioMatrisSoftware
             regAdressDto = registerAdress.getAddress(registernames[3]);
             registers.address = regAdressDto.address;
             registers.length = 4;
-            registers.data = byte_converter.To523((float)filterDto.B1);
-            if (errorState == 0 && registerOps.AudioMatris_DbSetNew(registers) < 0)
+            registers.data = util.To523((float)filterDto.B1);
+            if (errorState == 0 && util.AudioMatris_DbSetNew(registers) < 0)
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -647,8 +646,8 @@ namespace AudioMatrisSoftware
             regAdressDto = registerAdress.getAddress(registernames[2]);
             registers.address = regAdressDto.address;
             registers.length = 4;
-            registers.data = byte_converter.To523((float)filterDto.B0);
-            if (errorState == 0 && registerOps.AudioMatris_DbSetNew(registers) < 0)
+            registers.data = util.To523((float)filterDto.B0);
+            if (errorState == 0 && util.AudioMatris_DbSetNew(registers) < 0)
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -669,8 +668,8 @@ namespace AudioMatrisSoftware
             regAdressDto = registerAdress.getAddress(registernames[1]);
             registers.address = regAdressDto.address;
             registers.length = 4;
-            registers.data = byte_converter.To523((float)filterDto.A2);
-            if (errorState == 0 && registerOps.AudioMatris_DbSetNew(registers) < 0)
+            registers.data = util.To523((float)filterDto.A2);
+            if (errorState == 0 && util.AudioMatris_DbSetNew(registers) < 0)
             {
                 errorState = 1;
                 timer2.Enabled = true;
@@ -691,8 +690,8 @@ namespace AudioMatrisSoftware
             regAdressDto = registerAdress.getAddress(registernames[0]);
             registers.address = regAdressDto.address;
             registers.length = 4;
-            registers.data = byte_converter.To523((float)filterDto.A1);
-            if (errorState == 0 && registerOps.AudioMatris_DbSetNew(registers) < 0)
+            registers.data = util.To523((float)filterDto.A1);
+            if (errorState == 0 && util.AudioMatris_DbSetNew(registers) < 0)
             {
                 errorState = 1;
                 timer2.Enabled = true;

@@ -95,19 +95,18 @@ namespace AudioMatrisSoftware
             double value = Math.Abs(1 - Math.Pow(10, (double)((left_or_right == 0 ? nudRms_Left.Value : nudRms_Right.Value) / 480000)));
             adau1452_registersDto sndto = new adau1452_registersDto();
             adau1452_registerAdressAdap sadap = new adau1452_registerAdressAdap();
-            util byte_converter = new util();
-            util registerOps = new util();
+            util util = new util();
             adau1452_registerAddressDto sndto_b = sadap.getAddress(registernames[0]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
-            sndto.data = byte_converter.To523((float)value);
-            registerOps.AudioMatris_DbSet(sndto);
+            sndto.data = util.To523((float)value);
+            util.AudioMatris_DbSet(sndto);
             // The same dto is reused; the address is replaced before the second write.
             sndto_b = sadap.getAddress(registernames[1]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
-            sndto.data = byte_converter.To523((float)value);
-            registerOps.AudioMatris_DbSet(sndto);
+            sndto.data = util.To523((float)value);
+            util.AudioMatris_DbSet(sndto);
         }
         public void Decay_Changed(int left_or_right)
         {
@@ -126,18 +125,17 @@ namespace AudioMatrisSoftware
             double value = Math.Pow(2,(double)(-(left_or_right == 0 ? nudDecay_Left.Value : nudDecay_Right.Value)));
             adau1452_registersDto sndto = new adau1452_registersDto();
             adau1452_registerAdressAdap sadap = new adau1452_registerAdressAdap();
-            util byte_converter = new util();
-            util registerOps = new util();
+            util util = new util();
             adau1452_registerAddressDto sndto_b = sadap.getAddress(registernames[2]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
-            sndto.data = byte_converter.To523((float)value);
-            registerOps.AudioMatris_DbSet(sndto);
+            sndto.data = util.To523((float)value);
+            util.AudioMatris_DbSet(sndto);
             sndto_b = sadap.getAddress(registernames[3]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
-            sndto.data = byte_converter.To523((float)value);
-            registerOps.AudioMatris_DbSet(sndto);
+            sndto.data = util.To523((float)value);
+            util.AudioMatris_DbSet(sndto);
         }
         public void Threshold_Changed(int left_or_right)
         {
@@ -157,18 +155,17 @@ namespace AudioMatrisSoftware
             double value = Math.Pow(2,(double)(left_or_right == 0 ? nudThreshold_Left.Value : nudThreshold_Right.Value)*0.1661);
             adau1452_registersDto sndto = new adau1452_registersDto();
             adau1452_registerAdressAdap sadap = new adau1452_registerAdressAdap();
-            util byte_converter = new util();
-            util registerOps = new util();
+            util util = new util();
             adau1452_registerAddressDto sndto_b = sadap.getAddress(registernames[4]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
-            sndto.data = byte_converter.To523((float)value);
-            registerOps.AudioMatris_DbSet(sndto);
+            sndto.data = util.To523((float)value);
+            util.AudioMatris_DbSet(sndto);
             sndto_b = sadap.getAddress(registernames[5]);
             sndto.address = sndto_b.address;
             sndto.length = 4;
-            sndto.data = byte_converter.To523((float)value);
-            registerOps.AudioMatris_DbSet(sndto);
+            sndto.data = util.To523((float)value);
+            util.AudioMatris_DbSet(sndto);
         }
 
         private void NewLimiter_Load(object sender, EventArgs e)

@@ -99,8 +99,7 @@ namespace AudioMatrisSoftware
             adau1452_registerAdressAdap adauAdrsAdap = new adau1452_registerAdressAdap();
            
 
-            util byte_converter = new util();
-            util registerOps = new util();
+            util util = new util();
 
             // Slider values are tenths of a dB, so -15 is -1.5 dB. The gain is 10^(dB/20): -20 dB
             // gives 0.1, -1.5 dB about 0.841 and 0 dB gives 1.0.
@@ -109,12 +108,12 @@ namespace AudioMatrisSoftware
             adau1452_registerAddressDto adauAdrs = adauAdrsAdap.getAddress(registernames[0]);
             adauReg.address = adauAdrs.address;
             adauReg.length = 4;
-            adauReg.data = byte_converter.To523(8330);
+            adauReg.data = util.To523(8330);
 
             // Slew mode is written before the target gain. If that write fails, the target is not
             // written. While errorState is 1, both conditions fail before AudioMatris_DbSet runs,
             // so no register is written until timer1_Tick clears the flag.
-            if (errorState == 0 && registerOps.AudioMatris_DbSet(adauReg) < 0)
+            if (errorState == 0 && util.AudioMatris_DbSet(adauReg) < 0)
             {
                 errorState = 1;
                 timer1.Enabled = true;
@@ -124,8 +123,8 @@ namespace AudioMatrisSoftware
                 adauAdrs = adauAdrsAdap.getAddress(registernames[1]);
                 adauReg.address = adauAdrs.address;
                 adauReg.length = 4;
-                adauReg.data = byte_converter.To523((float)gain);
-                if (errorState == 0 && registerOps.AudioMatris_DbSet(adauReg) < 0)
+                adauReg.data = util.To523((float)gain);
+                if (errorState == 0 && util.AudioMatris_DbSet(adauReg) < 0)
                 {
                     errorState = 1;
                     timer1.Enabled = true;
